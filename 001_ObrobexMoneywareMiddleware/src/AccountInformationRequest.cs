@@ -1,0 +1,15 @@
+/*
+ * Account inquiry for one account id; as a serialization root its element is AcctInqRq, with child
+ * AcctId.
+ */
+using System.Xml.Serialization;
+using Obrobex.Moneyware.Core.SwiftEngine.Model;
+namespace Obrobex.Moneyware.Middleware
+{
+    [XmlRoot(ElementName = "AcctInqRq")]
+    public class AccountInformationRequest : BaseRequest
+    {
+        [XmlElement(ElementName = "AcctId")]
+        public string AcctId { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+/*
+ * Wraps a single BlockUnblockAmount instruction with the shared base request fields.
+ */
+namespace Obrobex.Moneyware.Middleware
+{
+    public class BlockUnblockAmountRequest: BaseRequest
+    {
+        public BlockUnblockAmount BlockUnblockAmount { get; set; }
+
+    }
+}

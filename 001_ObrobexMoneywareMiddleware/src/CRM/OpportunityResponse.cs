@@ -1,0 +1,7 @@
+namespace Obrobex.Moneyware.Middleware.CRM
+{
+    //Get opportunity response.
+    public class OpportunityResponse : BaseResponse
+    {
+    }
+}

@@ -1,0 +1,15 @@
+/*
+ * Customer inquiry for one customer id; as a serialization root its element is CustInqRq, with
+ * child CustId.
+ */
+using System.Xml.Serialization;
+using Obrobex.Moneyware.Core.SwiftEngine.Model;
+namespace Obrobex.Moneyware.Middleware
+{
+    [XmlRoot(ElementName = "CustInqRq")]
+    public class ClientInformationRequest : BaseRequest
+    {
+        [XmlElement(ElementName = "CustId")]
+        public string CustId { get; set; }
+    }
+}

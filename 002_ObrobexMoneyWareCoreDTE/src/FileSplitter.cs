@@ -1,0 +1,5 @@
+using System.Security.Principal;
+
+namespace Obrobex.MoneyWare.Core.DTE
+{
+}

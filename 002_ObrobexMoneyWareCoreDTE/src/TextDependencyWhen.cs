@@ -1,0 +1,3 @@
+namespace Obrobex.MoneyWare.Core.DTE
+{
+}
