@@ -7,6 +7,7 @@
  */
 using System;
 using System.Collections.Generic;
+using Obrobex.MoneyWare.Core.DTE;
 
 namespace Obrobex.Moneyware.Middleware
 {

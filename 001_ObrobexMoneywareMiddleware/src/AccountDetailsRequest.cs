@@ -1,7 +1,6 @@
 /*
  * Core-banking account inquiry keyed by one customer id, written as a CustId element.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 using System.Xml.Serialization;
 namespace Obrobex.Moneyware.Middleware
 {

@@ -6,7 +6,6 @@
  */
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 namespace Obrobex.Moneyware.Middleware
 {
     [XmlRoot(ElementName = "BalInqResponse")]

@@ -3,7 +3,6 @@
  * AcctId.
  */
 using System.Xml.Serialization;
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 namespace Obrobex.Moneyware.Middleware
 {
     [XmlRoot(ElementName = "AcctInqRq")]

@@ -7,7 +7,6 @@
  */
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 
 namespace Obrobex.Moneyware.Middleware
 {

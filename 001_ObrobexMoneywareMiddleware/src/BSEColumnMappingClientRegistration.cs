@@ -8,7 +8,6 @@
  * ArgumentException. Where a layout carries tax status and occupation codes, values below 10 get
  * one leading zero before they are added.
  */
-using Obrobex.MoneyWare.Core.SwiftEngine.OutputEntity;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -571,4 +571,16 @@ namespace Obrobex.Moneyware.Middleware
     }
     #endregion
 
+
+    public class BankAccountHolder
+    {
+    }
+
+    public class DebitAccount
+    {
+    }
+
+    public class CreditAccount
+    {
+    }
 }

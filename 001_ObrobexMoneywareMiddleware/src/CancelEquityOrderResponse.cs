@@ -2,7 +2,6 @@
  * Returns the external order identifier as text and an OrderStatus from the imported namespace, on
  * BaseResponse.
  */
-using Obrobex.MoneyWare.Core.SwiftEngine.Model.Message.MT300;
 
 namespace Obrobex.Moneyware.Middleware
 {

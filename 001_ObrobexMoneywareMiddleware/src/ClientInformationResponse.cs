@@ -2,7 +2,7 @@
  * Customer inquiry reply rooted at FIXML like the account inquiry reply, but read through its own
  * Body1 type.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace Obrobex.Moneyware.Middleware
 {
@@ -11,5 +11,26 @@ namespace Obrobex.Moneyware.Middleware
     {
         [XmlElement(ElementName = "Body")]
         public Body1 Body { get; set; }
+    }
+
+    [XmlRoot(ElementName = "Body")]
+    public class Body1
+    {
+        [XmlElement(ElementName = "CustInqResponse")]
+        public CustInqResponse CustInqResponse { get; set; }
+    }
+
+    [XmlRoot(ElementName = "CustInqResponse")]
+    public class CustInqResponse
+    {
+        [XmlElement(ElementName = "CustInqRs")]
+        public CustInqRs CustInqRs { get; set; }
+    }
+
+    [XmlRoot(ElementName = "CustInqRs")]
+    public class CustInqRs
+    {
+        [XmlElement(ElementName = "CustInqAddrInfo")]
+        public List<CustInqAddrInfo> CustInqAddrInfo { get; set; }
     }
 }

@@ -4,7 +4,6 @@
  * Status text.
  */
 using System.Xml.Serialization;
-using Obrobex.MoneyWare.Core.Model;
 
 
 namespace Obrobex.Moneyware.Middleware

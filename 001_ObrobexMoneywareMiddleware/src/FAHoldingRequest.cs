@@ -2,7 +2,6 @@
  * Parameters for a fund-accounting holding report: NAV and holding dates, scheme and account
  * filters, currency choices, display flags and the requesting user.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Xml.Serialization;

@@ -5,6 +5,7 @@
  */
 using Newtonsoft.Json;
 using System;
+using Obrobex.MoneyWare.Core.DTE;
 
 namespace Obrobex.Moneyware.Middleware
 {

@@ -6,7 +6,6 @@
  * ReportingPreference, whose type comes from the SwiftEngine model namespace, can be left null.
  */
 using System;
-using Obrobex.MoneyWare.Core.SwiftEngine.Model;
 using Newtonsoft.Json;
 
 namespace Obrobex.Moneyware.Middleware

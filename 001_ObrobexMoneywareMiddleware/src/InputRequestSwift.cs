@@ -4,8 +4,8 @@
  * that returns an ImportLog.
  */
 using System.Collections.Generic;
+using Obrobex.MoneyWare.Core.DTE;
 using Obrobex.MoneyWare.Core.SwiftEngine.OutputEntity;
-using Obrobex.MoneyWare.Core.SwiftEngine.Model;
 
 namespace Obrobex.Moneyware.Middleware
 {
@@ -45,6 +45,6 @@ namespace Obrobex.Moneyware.Middleware
 
     public class SwiftImportResponse : BaseResponse
     {
-        public ImportLog ImportLog { get; set; }
+        public ImportFileLog ImportLog { get; set; }
     }
 }

@@ -5,6 +5,7 @@
  */
 using System;
 using Newtonsoft.Json;
+using Obrobex.MoneyWare.Core.DTE;
 
 namespace Obrobex.Moneyware.Middleware
 {

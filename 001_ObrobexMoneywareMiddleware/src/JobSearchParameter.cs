@@ -5,6 +5,7 @@
  * renders the whole object as indented JSON through Json.NET.
  */
 using Newtonsoft.Json;
+using Obrobex.MoneyWare.Core.DTE;
 
 namespace Obrobex.Moneyware.Middleware
 {

@@ -6,7 +6,6 @@
  * strings stay null, while the two numeric fields start at zero. Extending BaseRequest lets an
  * instance go wherever that base type is accepted.
  */
-using Obrobex.MoneyWare.Core.OutputEntityCode;
 
 namespace Obrobex.Moneyware.Middleware
 {

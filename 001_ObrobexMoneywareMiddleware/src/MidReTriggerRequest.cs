@@ -2,7 +2,6 @@
  * Asks for a product, named by type and reference id, to be triggered again; the reply echoes both
  * and adds a status and an error remark.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 namespace Obrobex.Moneyware.Middleware
 {
     public class MidReTriggerRequest : BaseRequest

@@ -4,7 +4,6 @@
  * return flags. Every property is a string, so ach_amount and the dates pass as unchecked text.
  * Names mix lowercase and capitalised forms, so name-based mapping must match them exactly.
  */
-using Obrobex.MoneyWare.Core.OutputEntityCode;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography;
 

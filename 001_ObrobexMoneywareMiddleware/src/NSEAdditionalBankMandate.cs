@@ -4,7 +4,6 @@
  * with city, country and pincode, and a proof_of_account value. All are strings set by the caller
  * with no validation here, and like the mandate request the class extends BaseRequest.
  */
-using Obrobex.MoneyWare.Core.OutputEntityCode;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography;
 

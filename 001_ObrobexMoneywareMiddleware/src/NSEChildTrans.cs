@@ -7,7 +7,6 @@
  */
 using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography;
-using Obrobex.MoneyWare.Core.OutputEntityCode;
 
 namespace Obrobex.Moneyware.Middleware
 {

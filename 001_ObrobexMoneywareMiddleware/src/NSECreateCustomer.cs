@@ -7,8 +7,6 @@
  * NSECreateCustomerResponse and its lowercase helper classes have none. No member holds logic;
  * other code sets and reads every value.
  */
-using Obrobex.MoneyWare.OnlineData.Transact.Models;
-using Obrobex.MoneyWare.SwiftEngine.Models.Foundation.XMLModel;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

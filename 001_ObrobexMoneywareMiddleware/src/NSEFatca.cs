@@ -5,11 +5,8 @@
  * owner fields, not nested lists. Of these classes, only NSEGetMandateRequest carries XmlElement
  * attributes. None holds logic.
  */
-using Obrobex.MoneyWare.SwiftEngine.Models.Foundation.XMLModel;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Obrobex.MoneyWare.OnlineData.Transact.Models;
-using static Obrobex.MoneyWare.SwiftEngine.Models.Feed.NSE.Request.NSEPaymentResponse;
 using System.Xml.Serialization;
 
 namespace Obrobex.Moneyware.Middleware

@@ -3,7 +3,6 @@
  * ids, a date window, unique_no and report filters. XmlSerializer writes each property under the
  * element name given in its attribute.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 using System.Xml.Serialization;
 namespace Obrobex.Moneyware.Middleware
 {

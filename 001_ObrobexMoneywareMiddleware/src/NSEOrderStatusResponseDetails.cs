@@ -3,8 +3,6 @@
  * from XML, and NSEOrderStatusResponseDetails gives callers a list of those messages plus a return
  * code. All message fields stay raw strings.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
-using Obrobex.MoneyWare.Core.SwiftEngine.OutputEntity;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace Obrobex.Moneyware.Middleware

@@ -2,7 +2,6 @@
  * Registers an investor's bank account under a power of attorney, with login credentials, broker
  * and ria codes, account, branch and contact details, and proof of account.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 namespace Obrobex.Moneyware.Middleware
 {
     public class NSEPOABankRegistration : BaseRequest

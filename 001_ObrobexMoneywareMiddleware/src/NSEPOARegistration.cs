@@ -2,7 +2,6 @@
  * Registers a power of attorney holder for an investor, with credentials, contact details and an
  * end date.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 namespace Obrobex.Moneyware.Middleware
 {
     public class NSEPOARegistration : BaseRequest

@@ -3,8 +3,6 @@
  * NSEReturn_message per instalment, with UCC, client name, registration number, frequency, amount
  * and due date, plus a return code and status.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
-using Obrobex.MoneyWare.Core.SwiftEngine.OutputEntity;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace Obrobex.Moneyware.Middleware

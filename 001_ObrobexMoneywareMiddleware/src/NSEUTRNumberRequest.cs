@@ -2,7 +2,6 @@
  * Reports a bank transfer's UTR number against a payment reference, with credentials, client code,
  * transfer date and the paying bank account.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 namespace Obrobex.Moneyware.Middleware
 {
     public class NSEUTRNumberRequest : BaseRequest

@@ -3,7 +3,6 @@
  * code, PlatformId, ExistClient, Mode, CustomerID, client codes for up to three joint holders and
  * a default platform. Each is a string set by the caller, and the class extends BaseRequest.
  */
-using Obrobex.MoneyWare.Core.OutputEntityCode;
 using System.ComponentModel.DataAnnotations;
 
 namespace Obrobex.Moneyware.Middleware

@@ -145,3 +145,16 @@ public class RSAResult
         get { return Convert.ToBase64String(this._Data); }
     }
 }
+public static class RSAEncryptDecrypt
+{
+    // Encrypts data with the given public key; oaep chooses OAEP padding over PKCS#1 v1.5.
+    public static byte[] RSAEncrypt(byte[] data, RSAParameters key, bool oaep)
+    {
+        using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider())
+        {
+            rsa.PersistKeyInCsp = false;
+            rsa.ImportParameters(key);
+            return rsa.Encrypt(data, oaep);
+        }
+    }
+}

@@ -2,7 +2,6 @@
  * Sends an SMS text to a mobile number under a department id; the reply carries only response
  * text.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 namespace Obrobex.Moneyware.Middleware
 {
     public class SMSDetailsRequest : BaseRequest

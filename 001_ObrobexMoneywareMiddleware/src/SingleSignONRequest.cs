@@ -2,7 +2,6 @@
  * Single sign-on exchange: the request passes a token, code and redirection mode; the reply
  * returns an action status with description, an authorization flag, a sign-on code and a token.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 namespace Obrobex.Moneyware.Middleware
 {
     public class SingleSignOnRequest : BaseRequest

@@ -3,7 +3,6 @@
  * pairs a header of message ids, bank, channel and time with the payment data. The data holds
  * references, accounts, sender and receiver BICs, amount, currency, purpose and status.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 using Newtonsoft.Json.Linq;
 using System;
 namespace Obrobex.Moneyware.Middleware

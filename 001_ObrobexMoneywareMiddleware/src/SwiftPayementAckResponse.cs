@@ -2,7 +2,6 @@
  * Payment acknowledgement reply: a header with request time and channel, and data with reference
  * number, status and description.
  */
-using Obrobex.Moneyware.Core.SwiftEngine.Model;
 using System;
 namespace Obrobex.Moneyware.Middleware
 {

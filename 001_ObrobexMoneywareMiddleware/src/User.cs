@@ -9,7 +9,6 @@
  */
 using System;
 using System.Collections.Generic;
-using Obrobex.MoneyWare.Core.SwiftEngine.OutputEntity.Model;
 
 namespace Obrobex.Moneyware.Middleware
 {

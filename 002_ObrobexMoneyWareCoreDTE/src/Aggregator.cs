@@ -26,11 +26,11 @@ namespace Obrobex.MoneyWare.Core.DTE
             string[] splitValues = null;
             if (!string.IsNullOrEmpty(aggregateValue))
             {
-                // Delimiter splitting is used only when the type is Delimeter and the delimiter is
+                // Delimiter splitting is used only when the type is Delimiter and the delimiter is
                 // not '\0'. Otherwise a non-empty position list is used, whatever AggregatorType
                 // says. For example, "A;B;;C" split on ';' gives four parts, the third of them
                 // empty.
-                if (this.AggregatorType == SplitType.Delimeter && this.Delimiter != '\0')
+                if (this.AggregatorType == SplitType.Delimiter && this.Delimiter != '\0')
                 {
                     splitValues = aggregateValue.Split(this.Delimiter);
                 }

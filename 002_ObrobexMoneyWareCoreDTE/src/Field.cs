@@ -399,7 +399,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 
                             // A Data condition compares against a literal, so it needs
                             // ConditionValue.
-                            if (condition.ConditionType == ValidationConditionType.Data 
+                            if (condition.ConditionType == ValidationConditionType.Value 
                                 && condition.ConditionValue == null)
                             {
                                 throw new FileMapFieldConditionalValidationNotDefinedException(
@@ -450,7 +450,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                     this.tenantId);
                             }
 
-                            if (condition.ConditionType == ValidationConditionType.Data 
+                            if (condition.ConditionType == ValidationConditionType.Value 
                                 && condition.ConditionValue ==null)
                             {
                                 throw new 
@@ -526,7 +526,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 
                     // For text dependencies, WhenValue must be blank exactly when WhenCondition is
                     // IsBlank or IsNotBlank. Likewise, ThenValue must be blank exactly when
-                    // ThenCondition is ShouldBlank or ShouldNotBeBlank; in every other case each
+                    // ThenCondition is ShouldBeBlank or ShouldNotBeBlank; in every other case each
                     // value must be filled.
                     if (this.DataType == DataType.Text)
                     {
@@ -538,8 +538,8 @@ namespace Obrobex.MoneyWare.Core.DTE
                                     dependency.TextDependencyConditions)
                                 {
                                     // First case: the When side is a blank test. For example,
-                                    // IsNotBlank with ShouldBlank and both values empty passes,
-                                    // but IsNotBlank with ShouldBlank and ThenValue "X" fails.
+                                    // IsNotBlank with ShouldBeBlank and both values empty passes,
+                                    // but IsNotBlank with ShouldBeBlank and ThenValue "X" fails.
                                     if (condition.WhenCondition == TextDependencyWhen.IsBlank
                                         || condition.WhenCondition == 
                                         TextDependencyWhen.IsNotBlank)
@@ -550,7 +550,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                             FileMapFieldConditionalDependencyNotDefinedException
                                             (this.tenantId);
                                         }
-                                        if (condition.ThenCondition == TextDependencyThen.ShouldBlank 
+                                        if (condition.ThenCondition == TextDependencyThen.ShouldBeBlank 
                                             || condition.ThenCondition == 
                                             TextDependencyThen.ShouldNotBeBlank)
                                         {
@@ -572,7 +572,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                         }
                                     }
                                     else if (condition.ThenCondition == 
-                                        TextDependencyThen.ShouldBlank 
+                                        TextDependencyThen.ShouldBeBlank 
                                         || condition.ThenCondition == 
                                         TextDependencyThen.ShouldNotBeBlank)
                                     {
@@ -725,9 +725,9 @@ namespace Obrobex.MoneyWare.Core.DTE
                         throw new FileMapFieldAggregatorIsNotDefinedException
                             (this.tenantId, this.FieldName);
                     }
-                    // A Delimeter split needs a real delimiter; '\0', the char default, counts as
+                    // A Delimiter split needs a real delimiter; '\0', the char default, counts as
                     // not set.
-                    if (this.AggregatorDetail.AggregatorType == SplitType.Delimeter &&
+                    if (this.AggregatorDetail.AggregatorType == SplitType.Delimiter &&
                         this.AggregatorDetail.Delimiter == '\0')
                     {
                         DTEEventSource.Log.

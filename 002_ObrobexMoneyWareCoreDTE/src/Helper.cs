@@ -94,9 +94,8 @@ namespace Obrobex.MoneyWare.Core.DTE
                 entity = records[0];
             }
 
-            string dllPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\" + entity.AssemblyName + ".dll";
-
-            dllPath = dllPath.Replace("file:\\", string.Empty);
+            // The assembly is looked for beside this library, as a local path on any platform.
+            string dllPath = Path.Combine(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), entity.AssemblyName + ".dll");
             Assembly dll = null;
 
             try

@@ -1382,7 +1382,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 
                 foreach (var field in aggregatorForAggregatorFields)
                 {
-                    if (field.AggregatorDetail != null && field.AggregatorDetail.AggregatorType == AggregatorType.Operational && field.AggregatorDetail.Delimiter == this.FieldSepeartor)
+                    if (field.AggregatorDetail != null && field.AggregatorDetail.AggregatorType == SplitType.Delimiter && field.AggregatorDetail.Delimiter == this.FieldSepeartor)
                     {
                         DTEEventSource.Log.FileMapFieldAggregatorDeliminatorInvalidExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, tenantId.ToString());
                         throw new FileMapFieldAggregatorDelimiterInvalidException(tenantId, field.FieldName);

@@ -1,0 +1,13 @@
+/*
+ * The errors that a SWIFT export answers with.
+ */
+namespace Obrobex.MoneyWare.Core.SwiftEngine.OutputEntity
+{
+    public class ExportError
+    {
+    }
+
+    public class ValidationError
+    {
+    }
+}

@@ -1,5 +1,0 @@
-using System.Security.Principal;
-
-namespace Obrobex.MoneyWare.Core.DTE
-{
-}
