@@ -131,5 +131,32 @@ namespace ObrobexTests
             };
             Assert.Equal(new[] { "ABC", "FGH", null }, byPosition.GetSplitData("ABCDEFGH"));
         }
+
+        [Fact]
+        public void NumericDependencyFailsWhenItsThenPartDoesNotHold()
+        {
+            var dependency = new NumericDependency(1)
+            {
+                NumericDependencyConditions = new List<NumericDependencyCondition>
+                {
+                    new NumericDependencyCondition(1) { WhenCondition = NumberDependencyWhen.GreaterThan, WhenValue = 100, ThenCondition = NumberDependencyThen.ShouldBeGreaterThan, ThenValue = 0 },
+                },
+            };
+            Assert.True(dependency.CheckDependendencies(5, 200));
+            Assert.True(dependency.CheckDependendencies(-5, 50));
+            Assert.Throws<NumericDependencyCheckFailedException>(() => dependency.CheckDependendencies(-5, 200));
+        }
+
+        [Fact]
+        public void EnumHelpersMatchDescriptionsAndConversionMaps()
+        {
+            Assert.Equal(FileType.CSV, Helper.GetValueFromDescription<FileType>("csv"));
+            Assert.Equal("TEXT", FileType.TEXT.GetDescription());
+            var transformer = new EnumTransformer(1);
+            transformer.EnumConversionMap.Add("Approved", new DteEnumField { Name = "Approved", Value = (int)Status.Approved });
+            Assert.Equal((int)Status.Approved, transformer.GetTransformedValue(Source("APPROVED")));
+            Assert.Equal(0, transformer.GetTransformedValue(Source("Unknown")));
+            Assert.Equal(true, Helper.RunInstanceMethod(typeof(Header), "IsHeaderRow", new Header(1) { HeaderRowPrefix = "HDR" }, new object[] { "HDR|1" }));
+        }
     }
 }
