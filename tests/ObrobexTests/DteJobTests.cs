@@ -158,5 +158,70 @@ namespace ObrobexTests
             Assert.Equal(0, transformer.GetTransformedValue(Source("Unknown")));
             Assert.Equal(true, Helper.RunInstanceMethod(typeof(Header), "IsHeaderRow", new Header(1) { HeaderRowPrefix = "HDR" }, new object[] { "HDR|1" }));
         }
+
+        [Fact]
+        public void ValidateRefusesBrokenSectionCountChecksumAggregatorAndFixedLengthRules()
+        {
+            ImportFileMap noHeaderSection = LoadMap();
+            noHeaderSection.Detail.HasSections = true;
+            noHeaderSection.Detail.Sections = new List<Section> { new Section { Name = "Equity", IdentifierPrefix = "EQ", Type = SectionType.Detail } };
+            Assert.Throws<FileMapInvalidParentSheetNameNotDefinedException>(() => noHeaderSection.Validate());
+            noHeaderSection.Detail.Sections.Add(new Section { Name = "H", IdentifierPrefix = "EQ", Type = SectionType.Header });
+            Assert.Throws<FileMapInvalidDetailSectionDuplicateIdentifierPrefixException>(() => noHeaderSection.Validate());
+            noHeaderSection.Detail.Sections[1].IdentifierPrefix = "SH";
+            Assert.Throws<FileMapDetailFieldsNotDefinedForSectionException>(() => noHeaderSection.Validate());
+
+            ImportFileMap textCount = LoadMap();
+            textCount.Footer.Fields[0].DataType = DataType.Text;
+            Assert.Throws<FileMapNonNumericCheckCountFieldException>(() => textCount.Validate());
+
+            ImportFileMap textChecksum = LoadMap();
+            textChecksum.Footer.Fields.Add(new Field(1) { FieldName = "Total", DataType = DataType.Numeric, SequenceNumber = 3, IsCheckSum = true, CheckSumFields = new List<string> { "Exchange" }, Validator = new NumericValidator(1) });
+            Assert.Throws<FileMapNonNumericDetailCheckSumFieldException>(() => textChecksum.Validate());
+
+            ImportFileMap aggregated = LoadMap();
+            Field pair = new Field(1) { FieldName = "Pair", DataType = DataType.Aggregator, SequenceNumber = 6, AggregatorDetail = new Aggregator { AggregatorType = SplitType.Delimiter, Delimiter = '|' } };
+            aggregated.Detail.Fields.Add(pair);
+            Assert.Throws<FileMapFieldAggregatorDelimiterInvalidException>(() => aggregated.Validate());
+            pair.AggregatorDetail.Delimiter = ';';
+            Assert.Throws<FileMapFieldAggregatorChildFieldsNotDefinedException>(() => aggregated.Validate());
+
+            ImportFileMap fixedLength = LoadMap();
+            fixedLength.FileType = FileType.FIXEDLENGTH;
+            Assert.Throws<FileMapFieldLengthNotDefinedException>(() => fixedLength.Validate());
+            fixedLength.Footer.Fields[0].FieldLength = 5;
+            fixedLength.Footer.Fields[0].PaddingCharacter = '0';
+            Assert.Throws<FileMapInvalidPaddingDefinedException>(() => fixedLength.Validate());
+        }
+
+        [Fact]
+        public void ConditionalValidationsReadFromJsonCompareWithTheNamedField()
+        {
+            Database.Resource(1, "ConditionalValidationFailedException", "{2} is not {0} {1}");
+            Field high = JsonConvert.DeserializeObject<Field>(@"{ ""TenantId"": 1, ""FieldName"": ""High"", ""DataType"": 1, ""SequenceNumber"": 6,
+                ""Validator"": { ""TenantId"": 1, ""FieldDataType"": 1, ""PossibleValues"": [], ""ConditionalValidations"": [
+                    { ""TenantId"": 1, ""FieldDataType"": 1, ""Operator"": 1, ""ConditionType"": 1, ""ConditionFieldName"": ""Close"" },
+                    { ""TenantId"": 1, ""FieldDataType"": 0 } ] } }");
+            Assert.True(high.Validate());
+            var close = new Dictionary<string, object> { { "Close", "101" } };
+            Assert.True(high.Validator.Validate("102", close));
+            Assert.Equal("100 is not >= 101", Assert.Throws<ConditionalValidationFailedException>(() => high.Validator.Validate("100", close)).Message);
+            ((NumericConditionalValidator)high.Validator.ConditionalValidations.Single()).ConditionFieldName = null;
+            Assert.Throws<FileMapFieldConditionalValidationNotDefinedException>(() => high.Validate());
+        }
+
+        [Fact]
+        public void DateDependencyReadThroughTheGenericListFailsWhenItsThenPartDoesNotHold()
+        {
+            var convertor = (JsonConverter)Activator.CreateInstance(typeof(ImportFileMap).Assembly
+                .GetType("Obrobex.MoneyWare.Core.DTE.GenericListConvertor`2").MakeGenericType(typeof(IDependency), typeof(DateDependency)));
+            string json = @"[ { ""TenantId"": 1, ""DependentField"": ""TradeDate"", ""DateDependencyConditions"": [ { ""TenantId"": 1,
+                ""WhenCondition"": 4, ""WhenValue"": ""2026-12-24T12:00:00"", ""ThenCondition"": 0, ""ThenValue"": ""2026-12-24T12:00:00"" } ] } ]";
+            var dependencies = (List<IDependency>)convertor.ReadJson(new JsonTextReader(new StringReader(json)), typeof(List<IDependency>), null, JsonSerializer.CreateDefault());
+            DateDependency dependency = (DateDependency)dependencies.Single();
+            Assert.True(dependency.CheckDependendencies("2026-12-28 12:00", "2026-12-24 12:00"));
+            Assert.True(dependency.CheckDependendencies("2026-12-20 12:00", "2026-12-23 12:00"));
+            Assert.Throws<DateDependencyCheckFailedException>(() => dependency.CheckDependendencies("2026-12-20 12:00", "2026-12-24 12:00"));
+        }
     }
 }
