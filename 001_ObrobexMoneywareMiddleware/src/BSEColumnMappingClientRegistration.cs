@@ -537,7 +537,7 @@ namespace Obrobex.Moneyware.Middleware
             dictColumnMapping.Add(15, string.IsNullOrEmpty(objBSESTPRegistrationRequest.EUINNumber) ? "" : objBSESTPRegistrationRequest.EUINNumber);
             dictColumnMapping.Add(16, string.IsNullOrEmpty(objBSESTPRegistrationRequest.Remarks) ? "" : objBSESTPRegistrationRequest.Remarks);
             dictColumnMapping.Add(17, string.IsNullOrEmpty(objBSESTPRegistrationRequest.SubBrokerARN) ? "" : objBSESTPRegistrationRequest.SubBrokerARN);
-            dictColumnMapping.Add(11, string.IsNullOrEmpty(objBSESTPRegistrationRequest.Installmentunits) ? "" : objBSESTPRegistrationRequest.Installmentunits);
+            dictColumnMapping.Add(18, string.IsNullOrEmpty(objBSESTPRegistrationRequest.Installmentunits) ? "" : objBSESTPRegistrationRequest.Installmentunits);
             return GetMappingData();
         }
         /// <summary>
