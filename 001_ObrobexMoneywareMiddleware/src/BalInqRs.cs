@@ -22,5 +22,5 @@ public class BalInqRs
     [XmlElement(ElementName = "AcctId")]
     public AcctId AcctId { get; set; }
     [XmlElement(ElementName = "AcctBal")]
-    public List<AcctBal> AcctBal { get; set; }
+    public List<Obrobex.Moneyware.Middleware.AcctBal> AcctBal { get; set; }
 }

@@ -113,6 +113,8 @@ namespace Obrobex.Moneyware.Middleware
         public string UniqueId { get; set; }
         public string AccessToken { get; set; }
 
+        // Headers travel beside the body, so XmlSerializer (which cannot write a dictionary) leaves them out.
+        [System.Xml.Serialization.XmlIgnore]
         public Dictionary<string, object> RequestHeaders
         {
             get { return requestHeaders; }

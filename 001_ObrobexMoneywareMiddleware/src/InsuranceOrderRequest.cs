@@ -193,7 +193,7 @@ namespace Obrobex.Moneyware.Middleware
         /// sets it.
         /// </summary>
         [XmlElement(ElementName = "InsuranceOrderInsuredPerson")]
-        public IList<InsuranceOrderInsuredPerson> InsuranceOrderInsuredPerson { get; set; }
+        public List<InsuranceOrderInsuredPerson> InsuranceOrderInsuredPerson { get; set; }
         #endregion
 
     }

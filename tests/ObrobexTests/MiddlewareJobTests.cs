@@ -143,6 +143,23 @@ namespace ObrobexTests
         }
 
         [Fact]
+        public void XmlRequestsAreWrittenAndBalanceRepliesRead()
+        {
+            StringWriter account = new StringWriter();
+            new XmlSerializer(typeof(AccountInformationRequest)).Serialize(account, new AccountInformationRequest { AcctId = "001234567890" });
+            Assert.Contains("<AcctId>001234567890</AcctId>", account.ToString());
+
+            StringWriter order = new StringWriter();
+            InsuranceOrderRequest insurance = new InsuranceOrderRequest { InsuranceOrderInsuredPerson = new System.Collections.Generic.List<InsuranceOrderInsuredPerson> { new InsuranceOrderInsuredPerson { InsName = "Asha" } } };
+            new XmlSerializer(typeof(InsuranceOrderRequest)).Serialize(order, insurance);
+            Assert.Contains("<InsName>Asha</InsName>", order.ToString());
+
+            string xml = "<BalInqResponse><BalInqRs><AcctId><AcctId1>0012</AcctId1></AcctId><AcctBal><BalType>AVAIL</BalType><BalAmt><amountValue>9.50</amountValue></BalAmt></AcctBal></BalInqRs></BalInqResponse>";
+            BalanceEnquiryResponse balance = (BalanceEnquiryResponse)new XmlSerializer(typeof(BalanceEnquiryResponse)).Deserialize(new StringReader(xml));
+            Assert.Equal(new[] { "0012", "9.50" }, new[] { balance.BalInqRs.AcctId.AcctId1, balance.BalInqRs.AcctBal[0].BalAmt.AmountValue });
+        }
+
+        [Fact]
         public void ChannelNarrationAndSearchParametersFollowTheirRules()
         {
             Assert.Equal("Analytics", new ManagementFeesRequest { Channel = ChannelType.Analytics }.GetChannelDescription());
