@@ -160,7 +160,7 @@ namespace ObrobexTests
         }
 
         [Fact]
-        public void ChannelNarrationAndSearchParametersFollowTheirRules()
+        public void ChannelNarrationFeePeriodAndSearchParametersFollowTheirRules()
         {
             Assert.Equal("Analytics", new ManagementFeesRequest { Channel = ChannelType.Analytics }.GetChannelDescription());
             Assert.Equal("None", new ManagementFeesRequest { Channel = (ChannelType)42 }.GetChannelDescription());
@@ -168,6 +168,8 @@ namespace ObrobexTests
             string period = " for " + DateTime.Now.ToString("MMM") + " " + DateTime.Today.Year;
             Assert.Equal("Management" + period, new ManagementFees { FeesExpensesName = "Management fees" }.Narration);
             Assert.Equal("Trustee" + period, new ManagementFees { FeesExpensesName = "Trustee" }.Narration);
+            Assert.Equal(DateTime.Today.AddDays(-2), new ManagementFeesRequest { Duration = 3, DurationType = DurationType.Day }.FromDate);
+            Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), new ManagementFeesRequest { Duration = 1, DurationType = DurationType.Month }.FromDate);
 
             APILogSearchParameter search = new APILogSearchParameter();
             Assert.True(search.IsValid(search));
