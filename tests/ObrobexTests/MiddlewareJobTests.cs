@@ -76,8 +76,9 @@ namespace ObrobexTests
             Assert.Equal("0", client.ClientTaxStatus);
 
             client.ClientTaxStatus = "3";
-            Assert.StartsWith("C1|SI|03|12|", new BSEColumnMappingClientRegistration().MFDColumnMapping(client));
-            Assert.Equal(75, new BSEColumnMappingClientRegistration().MFDColumnMapping(client).Split('|').Length);
+            string mfd = new BSEColumnMappingClientRegistration().MFDColumnMapping(client);
+            Assert.StartsWith("C1|SI|03|12|", mfd);
+            Assert.Equal(75, mfd.Split('|').Length);
 
             BSEClientRegistrationMFIRequest institution = new BSEClientRegistrationMFIRequest { ClientCode = "I1", ClientTaxStatus = "21", ClientOccupationCode = "2" };
             Assert.Contains("|21|02|", new BSEColumnMappingClientRegistration().MFIColumnMapping(institution));
