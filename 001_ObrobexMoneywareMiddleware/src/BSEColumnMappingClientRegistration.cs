@@ -587,6 +587,7 @@ namespace Obrobex.Moneyware.Middleware
             dictColumnMapping.Add(12, objBSEClientRegistrationMFDRequest.ClientNominee);
             dictColumnMapping.Add(13, objBSEClientRegistrationMFDRequest.ClientNomineeRelation);
             dictColumnMapping.Add(14, objBSEClientRegistrationMFDRequest.ClientGuardianPan);
+            dictColumnMapping.Add(15, objBSEClientRegistrationMFDRequest.ClientType);
             dictColumnMapping.Add(16, objBSEClientRegistrationMFDRequest.ClientDefaultDP);
             dictColumnMapping.Add(17, objBSEClientRegistrationMFDRequest.ClientCDSLDPID);
             dictColumnMapping.Add(18, objBSEClientRegistrationMFDRequest.ClientCDSLCLTID);

@@ -148,7 +148,7 @@ namespace Obrobex.Moneyware.Middleware
 
             set
             {
-                value = Entitlemnt_Owner;
+                Entitlemnt_Owner = value;
             }
         }
         private string Entitlemnt_Owner = string.Empty;
@@ -203,7 +203,7 @@ namespace Obrobex.Moneyware.Middleware
 
             set
             {
-                value = entitlement_Owner;
+                entitlement_Owner = value;
             }
         }
         private string entitlement_Owner = "Admin";

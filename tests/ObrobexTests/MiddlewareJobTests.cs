@@ -80,8 +80,9 @@ namespace ObrobexTests
             Assert.StartsWith("C1|SI|03|12|", mfd);
             Assert.Equal(75, mfd.Split('|').Length);
 
-            BSEClientRegistrationMFIRequest institution = new BSEClientRegistrationMFIRequest { ClientCode = "I1", ClientTaxStatus = "21", ClientOccupationCode = "2" };
-            Assert.Contains("|21|02|", new BSEColumnMappingClientRegistration().MFIColumnMapping(institution));
+            BSEClientRegistrationMFIRequest institution = new BSEClientRegistrationMFIRequest { ClientCode = "I1", ClientTaxStatus = "21", ClientOccupationCode = "2", ClientType = "P", ClientBankName = "HDFC" };
+            string[] mfi = new BSEColumnMappingClientRegistration().MFIColumnMapping(institution).Split('|');
+            Assert.Equal(new[] { "21", "02", "P", "HDFC" }, new[] { mfi[2], mfi[3], mfi[14], mfi[20] });
 
             BSEClientFactaReportUploadRequest fatca = new BSEClientFactaReportUploadRequest { PAN_RP = "ABCDE1234F", TAX_STATUS = "1", OCC_CODE = "41" };
             string[] line = new BSEColumnMappingClientRegistration().FatcaColumnMapping(fatca).Split('|');
