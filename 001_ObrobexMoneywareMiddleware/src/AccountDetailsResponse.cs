@@ -85,8 +85,7 @@ namespace Obrobex.Moneyware.Middleware
     }
 
     /// <summary>
-    /// This XmlRoot name starts lowercase, but nested under Body the element is read as
-    /// ExecuteFinacleScriptResponse, capitalized, from Body2's XmlElement; names are
+    /// The element name starts lowercase, here and under Body2's XmlElement; names are
     /// case-sensitive.
     /// </summary>
     [XmlRoot(ElementName = "executeFinacleScriptResponse")]
@@ -108,7 +107,7 @@ namespace Obrobex.Moneyware.Middleware
     [XmlRoot(ElementName = "Body")]
     public class Body2
     {
-        [XmlElement(ElementName = "ExecuteFinacleScriptResponse")]
+        [XmlElement(ElementName = "executeFinacleScriptResponse")]
         public ExecuteFinacleScriptResponse ExecuteFinacleScriptResponse { get; set; }
     }
 

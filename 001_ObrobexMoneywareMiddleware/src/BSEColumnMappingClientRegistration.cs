@@ -363,10 +363,11 @@ namespace Obrobex.Moneyware.Middleware
             string validOccupationCode = null;
 
             // The empty check supplies "0" only for the parse; the text that is padded and trimmed
-            // is still the request's own ClientTaxStatus, so "9" gives "09" and "12" gives "12".
+            // is still the request's own ClientTaxStatus, so "9" gives "09", "12" gives "12" and a
+            // null or empty one gives "0".
             if (Convert.ToInt32(string.IsNullOrEmpty(objBSEClientRegistrationMFDRequest.ClientTaxStatus) ? "0" : objBSEClientRegistrationMFDRequest.ClientTaxStatus) < 10)
             {
-                validTaxStatus = "0" + objBSEClientRegistrationMFDRequest.ClientTaxStatus.Trim();
+                validTaxStatus = "0" + objBSEClientRegistrationMFDRequest.ClientTaxStatus?.Trim();
             }
             else
             {
@@ -379,7 +380,7 @@ namespace Obrobex.Moneyware.Middleware
             // "15" stays "15".
             if (Convert.ToInt32(string.IsNullOrEmpty(objBSEClientRegistrationMFDRequest.ClientOccupationCode) ? "0" : objBSEClientRegistrationMFDRequest.ClientOccupationCode) < 10)
             {
-                validOccupationCode = "0" + objBSEClientRegistrationMFDRequest.ClientOccupationCode.Trim();
+                validOccupationCode = "0" + objBSEClientRegistrationMFDRequest.ClientOccupationCode?.Trim();
             }
             else
             {
@@ -553,11 +554,11 @@ namespace Obrobex.Moneyware.Middleware
             string validTaxStatus = null;
             string validOccupationCode = null;
 
-            // A numeric tax status is padded as elsewhere, so "4" becomes "04"; a non-numeric one
-            // throws FormatException after positions 1 and 2 were already added.
+            // A numeric tax status is padded as elsewhere, so "4" becomes "04" and null becomes "0";
+            // a non-numeric one throws FormatException after positions 1 and 2 were already added.
             if (Convert.ToInt32(objBSEClientRegistrationMFDRequest.ClientTaxStatus) < 10)
             {
-                validTaxStatus = "0" + objBSEClientRegistrationMFDRequest.ClientTaxStatus.Trim();
+                validTaxStatus = "0" + objBSEClientRegistrationMFDRequest.ClientTaxStatus?.Trim();
             }
             else
             {
@@ -569,7 +570,7 @@ namespace Obrobex.Moneyware.Middleware
             // The occupation code follows the same below-10 rule for key 4, so "7" becomes "07".
             if (Convert.ToInt32(objBSEClientRegistrationMFDRequest.ClientOccupationCode) < 10)
             {
-                validOccupationCode = "0" + objBSEClientRegistrationMFDRequest.ClientOccupationCode.Trim();
+                validOccupationCode = "0" + objBSEClientRegistrationMFDRequest.ClientOccupationCode?.Trim();
             }
             else
             {
@@ -645,12 +646,12 @@ namespace Obrobex.Moneyware.Middleware
         {
             string validTaxStatus = null;
             string validOccupationCode = null;
-            // Same below-10 rule as the registration layouts: "1" becomes "01"; the padded value
-            // lands at position 7, after PAN_RP, PEKRN, the investor and family names and the date
-            // of birth.
+            // Same below-10 rule as the registration layouts: "1" becomes "01" and null "0"; the
+            // padded value lands at position 7, after PAN_RP, PEKRN, the investor and family names
+            // and the date of birth.
             if (Convert.ToInt32(objBSEClientFactaReportUploadRequest.TAX_STATUS) < 10)
             {
-                validTaxStatus = "0" + objBSEClientFactaReportUploadRequest.TAX_STATUS.Trim();
+                validTaxStatus = "0" + objBSEClientFactaReportUploadRequest.TAX_STATUS?.Trim();
             }
             else
             {
@@ -661,7 +662,7 @@ namespace Obrobex.Moneyware.Middleware
             // far from the tax status in the line.
             if (Convert.ToInt32(objBSEClientFactaReportUploadRequest.OCC_CODE) < 10)
             {
-                validOccupationCode = "0" + objBSEClientFactaReportUploadRequest.OCC_CODE.Trim();
+                validOccupationCode = "0" + objBSEClientFactaReportUploadRequest.OCC_CODE?.Trim();
             }
             else
             {

@@ -13,11 +13,11 @@ namespace Obrobex.Moneyware.Middleware
     public abstract class BaseRequest
     {
         /// <summary>
-        /// Fixed per instance at construction as FMS followed by the UTC day, month, year, 12-hour
-        /// hour with no AM/PM marker, minutes, seconds and milliseconds. A UTC time of 14:05:09.123
-        /// adds 020509123 after the date digits.
+        /// Fixed per instance at construction as FMS followed by the UTC day, month, year, 24-hour
+        /// hour, minutes, seconds and milliseconds. A UTC time of 14:05:09.123 adds 140509123 after
+        /// the date digits.
         /// </summary>
-        string transactionReference = string.Format("FMS{0}", DateTime.UtcNow.ToString("ddMMyyyyhhmmssfff"));
+        string transactionReference = string.Format("FMS{0}", DateTime.UtcNow.ToString("ddMMyyyyHHmmssfff"));
         string ipAddress = string.Empty;
         /// <summary>
         /// Starts empty so headers can be added straight away, and the RequestHeaders setter can

@@ -67,11 +67,10 @@ namespace Obrobex.Moneyware.Middleware
         private string mobileNumber = string.Empty;
         public string MobileNumber
         {
-            get { return mobileNumber.Trim(); }
+            get { return mobileNumber?.Trim(); }
             // The value is trimmed on the way in and again on the way out, so " 12345 " reads back
-            // as "12345". Assigning null throws NullReferenceException because the setter calls
-            // Trim on it.
-            set { mobileNumber = value.Trim(); }
+            // as "12345"; null stays null.
+            set { mobileNumber = value?.Trim(); }
         }
 
         private bool isActive = false;

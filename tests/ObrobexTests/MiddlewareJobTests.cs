@@ -87,6 +87,13 @@ namespace ObrobexTests
             BSEClientFactaReportUploadRequest fatca = new BSEClientFactaReportUploadRequest { PAN_RP = "ABCDE1234F", TAX_STATUS = "1", OCC_CODE = "41" };
             string[] line = new BSEColumnMappingClientRegistration().FatcaColumnMapping(fatca).Split('|');
             Assert.Equal(new object[] { 75, "ABCDE1234F", "01", "41" }, new object[] { line.Length, line[0], line[6], line[29] });
+
+            string[] blank = new BSEColumnMappingClientRegistration().MFDColumnMapping(new BSEClientRegistrationMFDRequest { ClientCode = "C2" }).Split('|');
+            Assert.Equal(new[] { "0", "0" }, new[] { blank[2], blank[3] });
+            blank = new BSEColumnMappingClientRegistration().MFIColumnMapping(new BSEClientRegistrationMFIRequest { ClientCode = "I2" }).Split('|');
+            Assert.Equal(new[] { "0", "0" }, new[] { blank[2], blank[3] });
+            blank = new BSEColumnMappingClientRegistration().FatcaColumnMapping(new BSEClientFactaReportUploadRequest { PAN_RP = "ABCDE1234F" }).Split('|');
+            Assert.Equal(new[] { "0", "0" }, new[] { blank[6], blank[29] });
         }
 
         [Fact]
@@ -113,6 +120,7 @@ namespace ObrobexTests
 
             APILog log = JsonConvert.DeserializeObject<APILog>(new APILog { APIId = "NAV", Status = 'S' }.ToString());
             Assert.Equal(new object[] { "NAV", 'S' }, new object[] { log.APIId, log.Status });
+            Assert.Null(JsonConvert.DeserializeObject<User>("{\"MobileNumber\":null}").MobileNumber);
 
             MFGenerateSignResponse signed = JsonConvert.DeserializeObject<MFGenerateSignResponse>("{\"signature\":\"c2ln\",\"request\":\"cmVx\"}");
             string otp = JsonConvert.SerializeObject(new MFCGenerateOTPRequest(signed));
@@ -159,6 +167,11 @@ namespace ObrobexTests
             string xml = "<BalInqResponse><BalInqRs><AcctId><AcctId1>0012</AcctId1></AcctId><AcctBal><BalType>AVAIL</BalType><BalAmt><amountValue>9.50</amountValue></BalAmt></AcctBal></BalInqRs></BalInqResponse>";
             BalanceEnquiryResponse balance = (BalanceEnquiryResponse)new XmlSerializer(typeof(BalanceEnquiryResponse)).Deserialize(new StringReader(xml));
             Assert.Equal(new[] { "0012", "9.50" }, new[] { balance.BalInqRs.AcctId.AcctId1, balance.BalInqRs.AcctBal[0].BalAmt.AmountValue });
+
+            xml = "<BalInqResponse><Body><executeFinacleScriptResponse><executeFinacleScript_CustomData><CustAcctInqRs><GenUnifiedAcctsDtls>"
+                + "<SaleDtls><AcctId>0012</AcctId></SaleDtls></GenUnifiedAcctsDtls></CustAcctInqRs><Status>SUCCESS</Status></executeFinacleScript_CustomData></executeFinacleScriptResponse></Body></BalInqResponse>";
+            ExecuteFinacleScript_CustomData accounts = ((AccountDetailsResponse)new XmlSerializer(typeof(AccountDetailsResponse)).Deserialize(new StringReader(xml))).Body.ExecuteFinacleScriptResponse.ExecuteFinacleScript_CustomData;
+            Assert.Equal(new[] { "0012", "SUCCESS" }, new[] { accounts.CustAcctInqRs.GenUnifiedAcctsDtls[0].SaleDtls.AcctId, accounts.Status });
         }
 
         [Fact]
