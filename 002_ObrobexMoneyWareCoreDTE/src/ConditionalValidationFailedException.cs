@@ -32,10 +32,9 @@ namespace Obrobex.MoneyWare.Core.DTE
             { 
                 message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(),"DTEException","ConditionalValidationFailedException").ToString();
                 message = message.Replace("{0}", condition.OperatorText);
-                // Both values go through ToString, so a null condition value or field value makes
-                // reading Message throw NullReferenceException.
-                message = message.Replace("{1}", conditionValue.ToString());
-                message = message.Replace("{2}", fieldValue.ToString());
+                // A null condition value or field value is written as empty text.
+                message = message.Replace("{1}", Convert.ToString(conditionValue));
+                message = message.Replace("{2}", Convert.ToString(fieldValue));
 
                 return message;
             

@@ -42,7 +42,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         public void FileMapFieldNameNotDefinedExceptionLog(string userId, int sequenceno, string tenantId)
         {
             //mandatory log to write
-            WriteEvent(10001, userId, sequenceno.ToString(), tenantId);
+            WriteEvent(10001, userId, sequenceno, tenantId);
         }
 
         //The missing field name error Type: biz

@@ -201,30 +201,27 @@ namespace Obrobex.MoneyWare.Core.DTE
                     throw new ArgumentNullException("Condition Value");
                 }
 
-                // The TryParse result is ignored. Text that does not parse leaves the out value at
-                // DateTime.MinValue, and the comparison below goes ahead with that value.
+                // Text that does not parse is refused as an invalid date, as DateValidator does.
                 DateTime fieldDate;
-                DateTime.TryParse(value.ToString(), out fieldDate);
-
-                DateTime conditionDate;
-                DateTime.TryParse(conditionalValue.ToString(), out conditionDate);
-                
-                // ToUniversalTime treats a parsed value of unspecified kind as local time, so the
-                // field value is shifted by the local offset before the comparison.
-                fieldDate = fieldDate.ToUniversalTime();
-
-                // Only a value read from another field gets the same shift; a fixed condition
-                // value is compared as parsed. For example, in a zone two hours ahead of UTC, a
-                // field holding noon with no offset becomes ten o'clock and counts as earlier than
-                // a fixed condition of noon on the same day.
-                if (this.ConditionType == ValidationConditionType.Field)
+                if (!DateTime.TryParse(value.ToString(), out fieldDate))
                 {
-                    conditionDate = conditionDate.ToUniversalTime();
+                    throw new InValidDataTypeException(this.tenant, value.ToString(), "Date");
                 }
 
+                DateTime conditionDate;
+                if (!DateTime.TryParse(conditionalValue.ToString(), out conditionDate))
+                {
+                    throw new InValidDataTypeException(this.tenant, conditionalValue.ToString(), "Date");
+                }
+                
+                // ToUniversalTime treats a parsed value of unspecified kind as local time, so both
+                // values are shifted by the same local offset before the comparison.
+                fieldDate = fieldDate.ToUniversalTime();
+                conditionDate = conditionDate.ToUniversalTime();
+
                 // Comparisons use the whole DateTime, time of day included, so a value one minute
-                // after the condition already counts as LaterThan. An operator not listed here
-                // passes without any check.
+                // after the condition already counts as LaterThan. Between, which needs two
+                // bounds, and any operator not listed here are not supported.
                 switch (this.Operator)
                 {
                     case DateCondition.SameAs:
@@ -272,6 +269,9 @@ namespace Obrobex.MoneyWare.Core.DTE
                         }
 
                         break;
+
+                    default:
+                        throw new NotSupportedException(this.Operator.ToString());
                 }
             }
             catch (ConditionalValidationFailedException)

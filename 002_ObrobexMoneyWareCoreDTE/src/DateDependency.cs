@@ -125,11 +125,11 @@ namespace Obrobex.MoneyWare.Core.DTE
             // and end log events.
             DTEEventSource.Log.DateCheckDependencyInitiated(Thread.CurrentPrincipal.Identity.Name, this.ToString(), tenant.ToString());
 
-            if (dateDependencyConditions.Count > 0)
+            if (DateDependencyConditions.Count > 0)
             {
                 // The dependent field value is not looked up here. The caller supplies it, and
                 // every condition checks against that same value.
-                foreach(DateDependencyCondition calcDependencyCondition in dateDependencyConditions)
+                foreach(DateDependencyCondition calcDependencyCondition in DateDependencyConditions)
                 {
                     result = calcDependencyCondition.CheckDependency(fieldValue, dependentFieldValue);
                 }

@@ -184,12 +184,8 @@ namespace Obrobex.MoneyWare.Core.DTE
                 }
             }
 
-            // Both parsed dates are shifted to UTC before their day is taken, while WhenValue and
-            // ThenValue are used as set. In a zone ahead of UTC, a value just after local midnight
-            // with no offset becomes the previous day in the expression.
-            fieldDate = fieldDate.ToUniversalTime();
-            dependendFieldDate = dependendFieldDate.ToUniversalTime();
-
+            // Both parsed dates are used as parsed, like WhenValue and ThenValue, so a missing date
+            // stays MinValue and a date keeps its own day in every time zone.
             switch (this.whenCondition)
             {
                 case DateDependencyWhen.SameAs:

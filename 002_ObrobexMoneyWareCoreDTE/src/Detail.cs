@@ -133,8 +133,13 @@ namespace Obrobex.MoneyWare.Core.DTE
 			bool result = false;
 			if (!String.IsNullOrWhiteSpace(rowText))
 			{
-				// SingleOrDefault throws if more than one section has the Header type.
-				result = rowText.StartsWith(Sections.SingleOrDefault(item => item.Type == SectionType.Header).IdentifierPrefix);
+				// A missing header section yields false, while more than one header makes
+				// SingleOrDefault throw.
+				Section section = Sections.SingleOrDefault(item => item.Type == SectionType.Header);
+				if (section != null)
+				{
+					result = rowText.StartsWith(section.IdentifierPrefix);
+				}
 			}
 
 			return result;

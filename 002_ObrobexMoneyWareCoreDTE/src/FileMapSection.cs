@@ -129,10 +129,11 @@ namespace Obrobex.MoneyWare.Core.DTE
 									dateTypeDependency = (DateDependency)dependency;
 									// The mandatory check sits inside this loop, so it runs only
 									// when the date dependency has at least one condition; with an
-									// empty condition list, a non-mandatory target passes.
+									// empty condition list, or a target without a validator, it is
+									// skipped, as for conditional fields below.
 									foreach (DateDependencyCondition dateDependencyCondition in dateTypeDependency.DateDependencyConditions)
 									{
-										if (!dependentField.Validator.IsMandatory)
+										if (dependentField.Validator != null && !dependentField.Validator.IsMandatory)
 										{
 											DTEEventSource.Log.FileMapDependentFieldMandatoryExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, dependency.DependentField, tenantId.ToString());
 											throw new FileMapDependentFieldMandatoryException(tenantId, field.FieldName, dependency.DependentField);

@@ -596,7 +596,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 if (checkSumField.DataType != DataType.Numeric)
                 {
-                    DTEEventSource.Log.FileMapDetailCheckSumFieldNotFoundExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, checkSumField.FieldName, checkSumField.DataType.ToString(), tenantId.ToString());
+                    DTEEventSource.Log.FileMapNonNumericCheckSumFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, checkSumField.FieldName, checkSumField.DataType.ToString(), tenantId.ToString());
                     throw new FileMapNonNumericCheckSumFieldException(tenantId, Name, checkSumField.FieldName, checkSumField.DataType.ToString());
                 }
                 if (checkSumField.CheckSumFields == null || checkSumField.CheckSumFields.Count == 0)
@@ -755,12 +755,12 @@ namespace Obrobex.MoneyWare.Core.DTE
             }
 
 
-            // A sheet may back only one collection mapping. The test uses string Contains, so a
-            // collection on sheet "Lines" also counts one on "OrderLines"; the map always counts
-            // itself once, so any second hit throws.
+            // A sheet may back only one collection mapping. Sheet names must be equal, so a
+            // collection on sheet "Lines" does not count one on "OrderLines"; the map always
+            // counts itself once, so any second hit throws.
             foreach (FieldMap fieldMap in Detail.MappedFields.Where(fieldMap => fieldMap.AttributeType == DataType.Collection))
             {
-                if (Detail.MappedFields.Where(mField => mField.AttributeType == DataType.Collection).Select(mapField => mapField.SheetName).Count(nameList => nameList.Contains(fieldMap.SheetName)) > 1)
+                if (Detail.MappedFields.Where(mField => mField.AttributeType == DataType.Collection).Select(mapField => mapField.SheetName).Count(nameList => nameList == fieldMap.SheetName) > 1)
                 {
                     DTEEventSource.Log.DuplicateSheetNameForCollectionMapFieldsExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), fieldMap.SheetName, Name, tenantId.ToString());
                     throw new DuplicateSheetNameForCollectionMapFieldsException(tenantId, fieldMap.SheetName, Name);
@@ -905,15 +905,15 @@ namespace Obrobex.MoneyWare.Core.DTE
         /// <summary>
         /// Recursively checks that each scalar mapping takes its source fields from the sheet it is
         /// mapped under. Collection maps pass their own SheetName down, or inherit the parent's
-        /// when theirs is blank. While the current sheet is the header section and a footer section
-        /// exists, fields from the footer sheet are also accepted; everywhere else the sheet must
+        /// when theirs is blank. While the current sheet is the header section and footer sections
+        /// exist, fields from any footer sheet are also accepted; everywhere else the sheet must
         /// match exactly. Example: header "Main", footer "Totals", collection "Lines": a "Totals"
         /// field may feed a top-level attribute but not one inside "Lines".
         /// </summary>
         private bool ValidateMapFieldSectionName(IList<FieldMap> mapFields, string mapFieldSheetName)
         {
             Section headerSection = Detail.Sections.SingleOrDefault(section => section.Type == SectionType.Header);
-            Section footerSection = Detail.Sections.SingleOrDefault(section => section.Type == SectionType.Footer);
+            List<string> footerSheetNames = Detail.Sections.Where(section => section.Type == SectionType.Footer).Select(section => section.Name).ToList();
 
             foreach (var map in mapFields)
             {
@@ -925,12 +925,12 @@ namespace Obrobex.MoneyWare.Core.DTE
                 {
                     foreach (string mapSourceField in map.SourceFields)
                     {
-                        // Source names are matched to Detail.Fields exactly, without the trimming
-                        // that ValidateMapping applies.
-                        var sheetName = Detail.Fields.FirstOrDefault(field => field.FieldName == mapSourceField).SheetName;
-                        if (mapFieldSheetName == headerSection.Name && footerSection != null)
+                        // Source names are matched to Detail.Fields after trimming both sides, as
+                        // ValidateMapping does.
+                        var sheetName = Detail.Fields.FirstOrDefault(field => field.FieldName.Trim() == mapSourceField.Trim()).SheetName;
+                        if (mapFieldSheetName == headerSection.Name && footerSheetNames.Count > 0)
                         {
-                            if (!((sheetName == mapFieldSheetName) || (sheetName == footerSection.Name)))
+                            if (!((sheetName == mapFieldSheetName) || footerSheetNames.Contains(sheetName)))
                             {
                                 DTEEventSource.Log.FileMapInvalidSourceFieldSheetNotMatchingExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), mapSourceField, sheetName, mapFieldSheetName, tenantId.ToString());
                                 throw new FileMapInvalidSourceFieldSheetNotMatchingException(tenantId, mapSourceField, sheetName, mapFieldSheetName);
@@ -1220,8 +1220,8 @@ namespace Obrobex.MoneyWare.Core.DTE
             // Walks the mapping tree against the entity type. Class and Collection maps descend
             // into the property's type, taking the first generic argument when that type is
             // enumerable, so List<Line> gives Line; nested maps are still checked against the same
-            // flat list of section fields. Scalar maps require the attribute to exist, and every
-            // source field's DataType is checked against the property type.
+            // flat list of section fields. Every map requires its attribute to exist, and every
+            // scalar source field's DataType is checked against the property type.
             DTEEventSource.Log.ValidateMappingInitiated(Thread.CurrentPrincipal.Identity.Name, entityType.Name, tenantId.ToString());
             if (mapFields != null)
             {
@@ -1238,6 +1238,11 @@ namespace Obrobex.MoneyWare.Core.DTE
                                 currentEntityType = currentEntityType.GetGenericArguments()[0];
                             }
                             ValidateMapping(fieldmap.MappedFields, fields, currentEntityType);
+                        }
+                        else
+                        {
+                            DTEEventSource.Log.FileMapSourceFieldInvalidAttributeExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), entityType.Name, fieldmap.AttributeName, tenantId.ToString());
+                            throw new FileMapSourceFieldInvalidAttributeException(tenantId, entityType.Name, fieldmap.AttributeName);
                         }
                     }
                     else

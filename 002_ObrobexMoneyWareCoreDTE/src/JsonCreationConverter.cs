@@ -2,8 +2,8 @@
  * Provides a Json.NET converter base that first builds an object of a type chosen from the raw
  * JSON and then fills its settable properties, plus a subclass that picks the transformer class
  * for a mapping rule. ReadJson loads the JSON object, passes it to the abstract Create, and
- * populates the returned instance from a new reader over the same object. WriteJson serializes
- * through the serializer without adding any type data.
+ * populates the returned instance from a new reader over the same object. CanWrite is false, so
+ * the serializer writes the value itself without adding any type data.
  */
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -55,6 +55,15 @@ namespace Obrobex.MoneyWare.Core.DTE
         }
 
         /// <summary>
+        /// False, so the serializer writes values itself and never picks this converter again for
+        /// the value it is writing.
+        /// </summary>
+        public override bool CanWrite
+        {
+            get { return false; }
+        }
+
+        /// <summary>
         /// WriteJson performs JSON Write
         /// </summary>
         /// <param name="writer"></param>
@@ -98,9 +107,8 @@ namespace Obrobex.MoneyWare.Core.DTE
             // non-null token and still selects EnumTransformer. Only a missing property gives null
             // here.
             object enumConversionMap = jsonObject["EnumConversionMap"];
-            // TenantId is read here because every transformer constructor takes it; the cast
-            // expects a value convertible to int.
-            int tenantId = (int)jsonObject["TenantId"];
+            // TenantId is read here because every transformer constructor takes it as a long.
+            long tenantId = (long)jsonObject["TenantId"];
             if (formula != null)
             {
                 return new NumberTransformer(tenantId);

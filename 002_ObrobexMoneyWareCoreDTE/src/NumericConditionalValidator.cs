@@ -128,8 +128,8 @@ namespace Obrobex.MoneyWare.Core.DTE
 
 
                 // Each case throws when its comparison fails: GreaterThan with value 5 and
-                // condition 7 throws because 5 <= 7. An Operator outside the six cases checks
-                // nothing and passes.
+                // condition 7 throws because 5 <= 7. Between, which needs two bounds, and any
+                // Operator outside the six cases are not supported.
                 switch (this.Operator)
                 {
                     case NumberCondition.EqualTo:
@@ -175,6 +175,9 @@ namespace Obrobex.MoneyWare.Core.DTE
                             throw new ConditionalValidationFailedException(tenant, this, value, conditionalValue);
                         }
                         break;
+
+                    default:
+                        throw new NotSupportedException(this.Operator.ToString());
                 }
             }
             catch (ConditionalValidationFailedException)

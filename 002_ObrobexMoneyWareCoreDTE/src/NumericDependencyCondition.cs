@@ -237,10 +237,11 @@ namespace Obrobex.MoneyWare.Core.DTE
             else if (value != null && conditionValue != null)
             {
 
-                // StringBuilder.Append writes each double using its default ToString formatting.
-                expressionString.Append(value);
+                // Each double is written in the invariant culture, so the expression always has a
+                // point as its decimal separator.
+                expressionString.Append(value.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 expressionString.Append(operatorSign);
-                expressionString.Append(conditionValue);
+                expressionString.Append(conditionValue.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 return expressionString.ToString();
             }
             else

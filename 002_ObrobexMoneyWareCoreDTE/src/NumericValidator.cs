@@ -330,7 +330,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 
                 }
             }
-            DTEEventSource.Log.TextValidatorCompleted(Thread.CurrentPrincipal.Identity.Name, intval.ToString(), tenant.ToString());
+            DTEEventSource.Log.NumericValidatorCompleted(Thread.CurrentPrincipal.Identity.Name, intval.ToString(), tenant.ToString());
             // Failures leave by exception, so this method does not return false.
             return true;
         }

@@ -4,7 +4,8 @@
  * value against WhenValue. If it holds, the then side tests the current field's value against
  * ThenValue, and a false result is logged and thrown as TextDependencyCheckFailedException. A
  * false when side, or a passing then side, returns true. ConvertToExpression quotes both operands,
- * and ReplaceWildCharacters escapes LIKE wildcards for the two contain cases.
+ * and ReplaceWildCharacters escapes LIKE wildcards in the patterns of the two contain cases and
+ * of ShouldBeAnyOneOf.
  */
 using System;
 using System.Data;
@@ -164,12 +165,13 @@ namespace Obrobex.MoneyWare.Core.DTE
                     break;
                 case TextDependencyWhen.Contains:
                     // Here the dependent value is the LIKE subject and WhenValue the pattern,
-                    // wrapped in % on both sides. Example: dependent "Bank ABC" and WhenValue
-                    // "ABC" give 'Bank ABC' Like  '%ABC%', which is true.
-                    firstExpString = ConvertToExpression(ReplaceWildCharacters(dependendFieldValue.Trim()), ReplaceWildCharacters(whenValue), "' Like  '%", "%'");
+                    // wrapped in % on both sides; only the pattern's wildcards are escaped.
+                    // Example: dependent "Bank ABC" and WhenValue "ABC" give 'Bank ABC' Like
+                    // '%ABC%', which is true.
+                    firstExpString = ConvertToExpression(dependendFieldValue.Trim(), ReplaceWildCharacters(whenValue), "' Like  '%", "%'");
                     break;
                 case TextDependencyWhen.DoesNotContain:
-                    firstExpString = ConvertToExpression(ReplaceWildCharacters(dependendFieldValue.Trim()), ReplaceWildCharacters(whenValue), "' Not Like  '%", "%'");
+                    firstExpString = ConvertToExpression(dependendFieldValue.Trim(), ReplaceWildCharacters(whenValue), "' Not Like  '%", "%'");
                     break;
 
             }
@@ -187,15 +189,16 @@ namespace Obrobex.MoneyWare.Core.DTE
                 case TextDependencyThen.ShouldNotBeBlank:
                     secondExpString = ConvertToExpression(string.Empty, fieldValue.Trim(), "' <> '", "'");
                     break;
-                // The current field's value becomes the pattern inside ThenValue, so it passes
-                // when it appears within ThenValue. Example: ThenValue "USD,EUR" and value "EUR"
-                // give 'USD,EUR' Like  '%EUR%', which is true. An empty value gives 'USD,EUR' Like
+                // The current field's value, escaped and between commas, becomes the pattern
+                // inside ThenValue's comma-separated entries, so it passes when it is one whole
+                // entry. Example: ThenValue "USD, EUR" and value "EUR" give ',USD,EUR,' Like
+                // '%,EUR,%', which is true, while "US" fails. An empty value gives 'USD,EUR' Like
                 // '', which is true only when ThenValue is empty too.
                 case TextDependencyThen.ShouldBeAnyOneOf:
 
                     if (fieldValue.Trim() != string.Empty)
                     {
-                        secondExpString = ConvertToExpression(thenValue, fieldValue.Trim(), "' Like  '%", "%'");
+                        secondExpString = ConvertToExpression("," + string.Join(",", thenValue.Split(',').Select(entry => entry.Trim())) + ",", "," + ReplaceWildCharacters(fieldValue.Trim()) + ",", "' Like  '%", "%'");
                     }
                     else
                     {

@@ -23,7 +23,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
 
             int dataType = (int)jsonObject["FieldDataType"];
-            int tenantId = (int)jsonObject["TenantId"];
+            long tenantId = (long)jsonObject["TenantId"];
             switch (dataType)
             {
                 case (int)DataType.Date:

@@ -35,6 +35,8 @@ namespace ObrobexTests
             ImportFileMap again = JsonConvert.DeserializeObject<ImportFileMap>(map.ToString());
             Assert.Equal("{Close}*100", ((NumberTransformer)again.Detail.MappedFields[2].Tranformer).Formula);
             Assert.Contains("\"Name\":\"Closing prices\"", Helper.GetObjectToJsonString(map));
+            var convertor = (JsonConverter)Activator.CreateInstance(typeof(ImportFileMap).Assembly.GetType("Obrobex.MoneyWare.Core.DTE.TransformerJsonConvertor"));
+            Assert.Contains("\"Formula\":\"{Close}*100\"", JsonConvert.SerializeObject(map.Detail.MappedFields[2].Tranformer, convertor));
         }
 
         [Fact]
@@ -55,6 +57,10 @@ namespace ObrobexTests
             ImportFileMap wrongAttribute = LoadMap();
             wrongAttribute.Detail.MappedFields[0].AttributeName = "ClosingPrice";
             Assert.ThrowsAny<Exception>(() => wrongAttribute.Validate());
+
+            ImportFileMap unknownClass = LoadMap();
+            unknownClass.Detail.MappedFields.Add(new FieldMap { AttributeName = "Issuer", AttributeType = DataType.Class, MappedFields = new List<FieldMap> { unknownClass.Detail.MappedFields[0] } });
+            Assert.Throws<FileMapSourceFieldInvalidAttributeException>(() => unknownClass.Validate());
         }
 
         [Fact]
@@ -78,6 +84,8 @@ namespace ObrobexTests
             Assert.False(map.Detail.IsSectionFooterRow("SF|1"));
             Assert.True(map.Detail.IsSectionDetailRow("EQ|1", ref section));
             Assert.Equal("Equity", section);
+            map.Detail.Sections.RemoveAt(0);
+            Assert.False(map.Detail.IsSectionHeaderRow("SH|1"));
         }
 
         [Fact]
@@ -108,6 +116,11 @@ namespace ObrobexTests
             };
             Assert.True(dependency.CheckDependendencies("500325", "BSE"));
             Assert.Throws<TextDependencyCheckFailedException>(() => dependency.CheckDependendencies("", "BSE"));
+
+            dependency.TextDependencyConditions[0] = new TextDependencyCondition(1) { WhenCondition = TextDependencyWhen.Contains, WhenValue = "5%", ThenCondition = TextDependencyThen.ShouldBeAnyOneOf, ThenValue = "USD, EUR" };
+            Assert.True(dependency.CheckDependendencies("eur", "rate 5%"));
+            Assert.Throws<TextDependencyCheckFailedException>(() => dependency.CheckDependendencies("US", "rate 5%"));
+            Assert.Throws<TextDependencyCheckFailedException>(() => dependency.CheckDependendencies("U*D", "rate 5%"));
         }
 
         [Fact]
@@ -145,6 +158,17 @@ namespace ObrobexTests
             Assert.True(dependency.CheckDependendencies(5, 200));
             Assert.True(dependency.CheckDependendencies(-5, 50));
             Assert.Throws<NumericDependencyCheckFailedException>(() => dependency.CheckDependendencies(-5, 200));
+
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.True(dependency.CheckDependendencies(0.5, 100.5));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -186,6 +210,31 @@ namespace ObrobexTests
             pair.AggregatorDetail.Delimiter = ';';
             Assert.Throws<FileMapFieldAggregatorChildFieldsNotDefinedException>(() => aggregated.Validate());
 
+            ImportFileMap excel = LoadMap();
+            excel.FileType = FileType.EXCEL;
+            excel.ContainsFooter = false;
+            excel.Footer = null;
+            excel.Detail.DetailRowPrefix = null;
+            excel.Detail.DetailRowPosition = 2;
+            excel.Detail.HasSections = true;
+            excel.Detail.Sections = new List<Section>();
+            foreach (var (sheet, type) in new[] { ("Main", SectionType.Header), ("Prices", SectionType.Detail), ("Totals", SectionType.Footer), ("Notes", SectionType.Footer) })
+            {
+                excel.Detail.Sections.Add(new Section { Name = sheet, Type = type, KeyColumnPosition = 1 });
+                excel.Detail.Fields[excel.Detail.Sections.Count - 1].SheetName = sheet;
+            }
+            FieldMap exchange = excel.Detail.MappedFields[1];
+            excel.Detail.MappedFields.Remove(exchange);
+            excel.Detail.MappedFields.Add(new FieldMap { AttributeName = "Quotes", AttributeType = DataType.Collection, MappedFields = new List<FieldMap> { exchange } });
+            Assert.Throws<FileMapSourceFieldInvalidAttributeException>(() => excel.Validate());
+            excel.Detail.MappedFields[3] = exchange;
+            Assert.Throws<FileMapInvalidSourceFieldSheetNotMatchingException>(() => excel.Validate());
+
+            ImportFileMap dependent = LoadMap();
+            dependent.Detail.Fields.Add(new Field(1) { FieldName = "Pair", DataType = DataType.Aggregator, SequenceNumber = 6 });
+            dependent.Detail.Fields[3].Dependencies = new List<IDependency> { new DateDependency(1) { DependentField = "Pair", DateDependencyConditions = { new DateDependencyCondition(1) } } };
+            Assert.Throws<FileMapDataTypeMisMatchDependentFieldException>(() => dependent.Detail.Validate());
+
             ImportFileMap fixedLength = LoadMap();
             fixedLength.FileType = FileType.FIXEDLENGTH;
             Assert.Throws<FileMapFieldLengthNotDefinedException>(() => fixedLength.Validate());
@@ -206,6 +255,10 @@ namespace ObrobexTests
             var close = new Dictionary<string, object> { { "Close", "101" } };
             Assert.True(high.Validator.Validate("102", close));
             Assert.Equal("100 is not >= 101", Assert.Throws<ConditionalValidationFailedException>(() => high.Validator.Validate("100", close)).Message);
+            Assert.Equal(" is not >= 101", new ConditionalValidationFailedException(1, high.Validator.ConditionalValidations.Single(), null, 101).Message);
+            Assert.Throws<NotSupportedException>(() => new NumericConditionalValidator(1) { Operator = NumberCondition.Between }.ValidateCondition(5, 7));
+            Assert.Throws<NotSupportedException>(() => new DateConditionalValidator(1) { Operator = DateCondition.Between }.ValidateCondition("2026-12-24", "2026-12-25"));
+            Assert.Throws<InValidDataTypeException>(() => new DateConditionalValidator(1) { Operator = DateCondition.LaterThan }.ValidateCondition("2026-12-24", "soon"));
             ((NumericConditionalValidator)high.Validator.ConditionalValidations.Single()).ConditionFieldName = null;
             Assert.Throws<FileMapFieldConditionalValidationNotDefinedException>(() => high.Validate());
         }
