@@ -19,6 +19,25 @@ namespace ObrobexTests
             return JsonConvert.DeserializeObject<ImportFileMap>(File.ReadAllText("price-map.json"));
         }
 
+        /// <summary>
+        /// Runs the action with Mono's local time zone set to the given zone, then restores it.
+        /// </summary>
+        private static void InZone(string zone, Action action)
+        {
+            string original = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", zone);
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", original);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
         private static Dictionary<string, object> Source(object value)
         {
             return new Dictionary<string, object> { { "A", value } };
@@ -259,6 +278,7 @@ namespace ObrobexTests
             Assert.Throws<NotSupportedException>(() => new NumericConditionalValidator(1) { Operator = NumberCondition.Between }.ValidateCondition(5, 7));
             Assert.Throws<NotSupportedException>(() => new DateConditionalValidator(1) { Operator = DateCondition.Between }.ValidateCondition("2026-12-24", "2026-12-25"));
             Assert.Throws<InValidDataTypeException>(() => new DateConditionalValidator(1) { Operator = DateCondition.LaterThan }.ValidateCondition("2026-12-24", "soon"));
+            InZone("Asia/Kolkata", () => Assert.True(new DateConditionalValidator(1) { Operator = DateCondition.SameAs }.ValidateCondition("2026-12-24 12:00", "2026-12-24 12:00")));
             ((NumericConditionalValidator)high.Validator.ConditionalValidations.Single()).ConditionFieldName = null;
             Assert.Throws<FileMapFieldConditionalValidationNotDefinedException>(() => high.Validate());
         }
@@ -275,6 +295,7 @@ namespace ObrobexTests
             Assert.True(dependency.CheckDependendencies("2026-12-28 12:00", "2026-12-24 12:00"));
             Assert.True(dependency.CheckDependendencies("2026-12-20 12:00", "2026-12-23 12:00"));
             Assert.Throws<DateDependencyCheckFailedException>(() => dependency.CheckDependendencies("2026-12-20 12:00", "2026-12-24 12:00"));
+            InZone("Asia/Kolkata", () => Assert.Throws<DateDependencyCheckFailedException>(() => dependency.CheckDependendencies("2026-12-20", "2026-12-24")));
         }
     }
 }
