@@ -121,6 +121,8 @@ namespace ObrobexTests
             APILog log = JsonConvert.DeserializeObject<APILog>(new APILog { APIId = "NAV", Status = 'S' }.ToString());
             Assert.Equal(new object[] { "NAV", 'S' }, new object[] { log.APIId, log.Status });
             Assert.Null(JsonConvert.DeserializeObject<User>("{\"MobileNumber\":null}").MobileNumber);
+            Assert.Equal("ops", JsonConvert.DeserializeObject<Entitlements>("{\"EntitlementOwner\":\"ops\"}").EntitlementOwner);
+            Assert.Equal("ops", JsonConvert.DeserializeObject<ICMEntitlement>("{\"entitlementOwner\":\"ops\"}").entitlementOwner);
 
             MFGenerateSignResponse signed = JsonConvert.DeserializeObject<MFGenerateSignResponse>("{\"signature\":\"c2ln\",\"request\":\"cmVx\"}");
             string otp = JsonConvert.SerializeObject(new MFCGenerateOTPRequest(signed));
