@@ -806,22 +806,21 @@ namespace Obrobex.Moneyware.Middleware
             {
                 // The loop variable counts entries from 0 to Count() minus 1, reading one entry
                 // per pass.
-                for (int fieldLength = 0; fieldLength < dictColumnMapping.Count(); fieldLength++)
+                for (int fieldIndex = 0; fieldIndex < dictColumnMapping.Count(); fieldIndex++)
                 {
                     string fieldValue = string.Empty;
 
                     // Null and empty values both become an empty field; anything else is trimmed,
                     // so "  AB " is written as "AB", and a value made only of spaces also ends up
                     // empty.
-                    if (!string.IsNullOrEmpty(dictColumnMapping.ElementAt(fieldLength).Value))
+                    if (!string.IsNullOrEmpty(dictColumnMapping.ElementAt(fieldIndex).Value))
                     {
-                        fieldValue = dictColumnMapping.ElementAt(fieldLength).Value;
+                        fieldValue = dictColumnMapping.ElementAt(fieldIndex).Value;
 
                     }
                     // Every field, the last included, gets a pipe after it; the final pipe is cut
-                    // off after the loop. Convert.ToString on a string returns it as it is, and
-                    // fieldValue is never null at this point.
-                    sbrWrite.Append(Convert.ToString(fieldValue).Trim() + "|");
+                    // off after the loop.
+                    sbrWrite.Append(fieldValue.Trim() + "|");
                 }
             }
             catch (Exception)

@@ -50,8 +50,7 @@ namespace Obrobex.Moneyware.Middleware
         {
             get
             {
-                DateTime toDate = DateTime.Today;
-                return toDate;
+                return DateTime.Today;
             }
         }
 

@@ -35,7 +35,7 @@ public class EncryptionDecryption
                 cryptoServiceProvider.Key = Encoding.UTF8.GetBytes(finalAesKey);
                 cryptoServiceProvider.IV = Encoding.UTF8.GetBytes(finalAesIV);
 
-                using (CryptoStream cryptoStream = new CryptoStream((Stream)memoryStream, cryptoServiceProvider.CreateEncryptor(), CryptoStreamMode.Write))
+                using (CryptoStream cryptoStream = new CryptoStream(memoryStream, cryptoServiceProvider.CreateEncryptor(), CryptoStreamMode.Write))
                 {
                     cryptoStream.Write(toEncryptAES, 0, toEncryptAES.Length);
                     cryptoStream.Close();
@@ -89,15 +89,11 @@ public class EncryptionDecryption
         // Get Public key from file.
         RSACryptoServiceProvider PublicKey = (RSACryptoServiceProvider)BankPublicKey.PublicKey.Key;
         RSAParameters ChannelPublicKeyParameters = PublicKey.ExportParameters(false);
-        bool VerifySignatureResult;
-        VerifySignatureResult = VerifySignature(result, signature, ChannelPublicKeyParameters);
-
-        if (VerifySignatureResult == true)
+        if (VerifySignature(result, signature, ChannelPublicKeyParameters))
             return result;
         else
         {
-            byte[] emptyArray = new byte[0];
-            return emptyArray;
+            return new byte[0];
         }
     }
     // Function to sign the SHA256 hash of the data
