@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             { 
-                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(),"DTEException","ConditionalValidationFailedException").ToString();
+                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name,"DTEException","ConditionalValidationFailedException").ToString();
                 message = message.Replace("{0}", condition.OperatorText);
                 // A null condition value or field value is written as empty text.
                 message = message.Replace("{1}", Convert.ToString(conditionValue));

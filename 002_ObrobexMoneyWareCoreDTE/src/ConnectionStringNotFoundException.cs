@@ -29,7 +29,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The fetched text is returned as it is, with no placeholders filled, and it is
                 // fetched again on every read rather than cached.
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "ConnectionStringNotFoundException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "ConnectionStringNotFoundException").ToString();
                 return message;
             }
         }

@@ -32,7 +32,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 		{
 			get
 			{
-				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "DateDependencyCheckFailedException").ToString();
+				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "DateDependencyCheckFailedException").ToString();
 				// Every {0} becomes the failed expression, and a null expression removes the
 				// marker. For example, "Check failed: {0}" with "StartDate < EndDate" gives "Check
 				// failed: StartDate < EndDate".

@@ -345,23 +345,23 @@ namespace Obrobex.MoneyWare.Core.DTE
                 // under the current culture is taken.
                 if (!string.IsNullOrWhiteSpace(dateFormat))
                 {
-                    isValid = DateTime.TryParseExact(fieldValue.ToString(), this.dateFormat, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out isoDateTime);
+                    isValid = DateTime.TryParseExact(fieldValue, this.dateFormat, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out isoDateTime);
                     if (!isValid)
                     {
-                        DTEEventSource.Log.InValidDateFormatExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue.ToString(), this.dateFormat, tenant.ToString());
+                        DTEEventSource.Log.InValidDateFormatExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue, this.dateFormat, tenant.ToString());
                         // A format mismatch and an unparsable date raise different exceptions, so
                         // callers can tell the two cases apart.
-                        throw new InValidDateFormatException(this.tenant, fieldValue.ToString(), this.dateFormat);
+                        throw new InValidDateFormatException(this.tenant, fieldValue, this.dateFormat);
                     }
                 }
                 else
                 {
-                    isValid = DateTime.TryParse(fieldValue.ToString(), out isoDateTime);
+                    isValid = DateTime.TryParse(fieldValue, out isoDateTime);
 
                     if (!isValid)
                     {
-                        DTEEventSource.Log.InValidDataTypeExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue.ToString(), "Date", tenant.ToString());
-                        throw new InValidDataTypeException(this.tenant, fieldValue.ToString(), "Date");
+                        DTEEventSource.Log.InValidDataTypeExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue, "Date", tenant.ToString());
+                        throw new InValidDataTypeException(this.tenant, fieldValue, "Date");
                     }
                 }
 

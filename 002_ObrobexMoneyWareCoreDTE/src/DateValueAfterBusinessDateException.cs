@@ -26,7 +26,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             { 
-                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "DateValueAfterBusinessDateException").ToString();
+                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "DateValueAfterBusinessDateException").ToString();
                 // The strings go in verbatim, with no date parsing or formatting. A null string
                 // removes its placeholder rather than throwing, since String.Replace treats a null
                 // replacement as empty.

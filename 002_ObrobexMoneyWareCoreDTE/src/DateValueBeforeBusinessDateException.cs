@@ -25,7 +25,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             { 
-                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "DateValueBeforeBusinessDateException").ToString();
+                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "DateValueBeforeBusinessDateException").ToString();
                 // Both values are inserted exactly as the thrower passed them; the class makes no
                 // date comparison of its own.
                 message = message.Replace("{0}", fieldvalue);

@@ -25,7 +25,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             { 
-                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "DateValueBeforeLockDateException").ToString();
+                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "DateValueBeforeLockDateException").ToString();
                 // Replacement runs {0} first, then {1}. If the field value text itself contained
                 // {1}, that text would also be replaced by the lock date.
                 message = message.Replace("{0}", fieldvalue);

@@ -25,7 +25,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             { 
-                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "DateValueIsHolidayException").ToString();
+                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "DateValueIsHolidayException").ToString();
                 // No holiday date is passed in, so {0} is the only placeholder filled, and a null
                 // field value removes it.
                 message = message.Replace("{0}", fieldvalue);

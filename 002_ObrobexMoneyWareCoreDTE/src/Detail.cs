@@ -241,7 +241,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 					// identifier.
 					if (Fields.Count(anyfield => anyfield.IsIdentifier == true) == 0)
 					{
-						DTEEventSource.Log.FileMapIdentityFieldNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), tenantId.ToString());
+						DTEEventSource.Log.FileMapIdentityFieldNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
 						throw new FileMapIdentityFieldNotDefinedException(tenantId);
 					}
 				}
@@ -264,7 +264,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 					// first such field found is reported.
 					if (countField != null)
 					{
-						DTEEventSource.Log.FileMapDetailCheckCountFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), countField.FieldName.Trim(), tenantId.ToString());
+						DTEEventSource.Log.FileMapDetailCheckCountFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, countField.FieldName.Trim(), tenantId.ToString());
 						throw new FileMapDetailCheckCountFieldDefinedException(tenantId, countField.FieldName.Trim());
 					}
 
@@ -272,7 +272,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 					Field sumField = Fields.FirstOrDefault(anyfield => anyfield.IsCheckSum == true);
 					if (sumField != null)
 					{
-						DTEEventSource.Log.FileMapDetailCheckSumFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), sumField.FieldName.Trim(), tenantId.ToString());
+						DTEEventSource.Log.FileMapDetailCheckSumFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, sumField.FieldName.Trim(), tenantId.ToString());
 						throw new FileMapDetailCheckSumFieldDefinedException(tenantId, sumField.FieldName.Trim());
 					}
 				}
@@ -288,13 +288,13 @@ namespace Obrobex.MoneyWare.Core.DTE
 			{
 				// A null position is logged as 0.
 				DTEEventSource.Log.FileMapIncorrectDetailRowPositionDefinedExceptionLog(
-							Thread.CurrentPrincipal.Identity.Name.ToString(), this.DetailRowPrefix, DetailRowPosition == null ? 0 : System.Convert.ToInt16(DetailRowPosition), tenantId.ToString());
+							Thread.CurrentPrincipal.Identity.Name, this.DetailRowPrefix, DetailRowPosition == null ? 0 : System.Convert.ToInt16(DetailRowPosition), tenantId.ToString());
 				throw;
 			}
 			catch (FileMapDetailFieldsNotDefinedException)
 			{
 				DTEEventSource.Log.FileMapDetailFieldsNotDefinedExceptionLog(
-							Thread.CurrentPrincipal.Identity.Name.ToString(), tenantId.ToString());
+							Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
 				throw;
 			}
 			DTEEventSource.Log.ValidateDetailCompleted(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());

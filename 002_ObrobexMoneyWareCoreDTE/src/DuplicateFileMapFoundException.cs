@@ -29,7 +29,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                 // No placeholders are filled. This type derives from Exception directly, not from
                 // InValidFileMapException, so a catch for the file-map base type does not catch
                 // it.
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "DuplicateFileMapFoundException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "DuplicateFileMapFoundException").ToString();
                 return message;
             }
         }

@@ -26,7 +26,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             { 
-                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "EmptyFieldException").ToString();
+                message = resourceProvider.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "EmptyFieldException").ToString();
                 return message;
             
             }

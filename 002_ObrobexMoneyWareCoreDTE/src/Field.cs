@@ -720,7 +720,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                     if (this.AggregatorDetail == null)
                     {
                         DTEEventSource.Log.FileMapFieldAggregatorIsNotDefinedExceptionLog
-                            (System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                            (System.Threading.Thread.CurrentPrincipal.Identity.Name,
                             this.FieldName, this.tenantId.ToString());
                         throw new FileMapFieldAggregatorIsNotDefinedException
                             (this.tenantId, this.FieldName);
@@ -731,7 +731,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                         this.AggregatorDetail.Delimiter == '\0')
                     {
                         DTEEventSource.Log.
-                            FileMapFieldAggregatorDeliminatorNotDefinedExceptionLog(System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                            FileMapFieldAggregatorDeliminatorNotDefinedExceptionLog(System.Threading.Thread.CurrentPrincipal.Identity.Name,
                             this.FieldName, this.tenantId.ToString());
                         throw new FileMapFieldAggregatorDelimiterNotDefinedException
                             (this.tenantId, this.FieldName);
@@ -744,7 +744,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                             || this.AggregatorDetail.PositionDetails.Count<=0)
                         {
                             DTEEventSource.Log.
-                                FileMapFieldAggregatorPositionNotDefinedExceptionLog(System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                                FileMapFieldAggregatorPositionNotDefinedExceptionLog(System.Threading.Thread.CurrentPrincipal.Identity.Name,
                                 this.FieldName, this.tenantId.ToString());
                             throw new FileMapFieldAggregatorPositionNotDefinedException
                                 (this.tenantId, this.FieldName);
@@ -758,7 +758,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 //Adding Log for FileMapFieldNameNotDefinedExceptionLog
                 DTEEventSource.Log.FileMapFieldNameNotDefinedExceptionLog(
-                    System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                    System.Threading.Thread.CurrentPrincipal.Identity.Name,
                     Convert.ToInt32( this.SequenceNumber), this.tenantId.ToString());
                 // throw; rethrows the original exception with its stack trace intact after the log
                 // entry is written.
@@ -768,7 +768,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 //Adding Log for FileMapFieldSequenceNumberNotDefinedException
                 DTEEventSource.Log.FileMapFieldSequenceNumberNotDefinedExceptionLog(
-                    System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                    System.Threading.Thread.CurrentPrincipal.Identity.Name,
                     this.FieldName, this.tenantId.ToString());
                 throw;
             }
@@ -776,14 +776,14 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 //adding log for fileMapFieldConditionalValidationNotDefinedException
                 DTEEventSource.Log.FileMapFieldConditionalValidationNotDefinedExceptionLog
-                    (System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                    (System.Threading.Thread.CurrentPrincipal.Identity.Name,
                     this.FieldName, this.tenantId.ToString());
                 throw;
             }
             catch (FileMapFieldConditionalDependencyNotDefinedException fileMapFieldConditionalDependencyNotDefinedException)
             {
                 //adding log for fileMapFieldConditionalDependencyNotDefinedException
-                DTEEventSource.Log.FileMapFieldConditionalDependencyNotDefinedExceptionLog(System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                DTEEventSource.Log.FileMapFieldConditionalDependencyNotDefinedExceptionLog(System.Threading.Thread.CurrentPrincipal.Identity.Name,
                     this.FieldName, this.tenantId.ToString());
                 throw;
             }
@@ -791,7 +791,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 //Adding Log for FileMapValidatorNullReferenceException
                 DTEEventSource.Log.FileMapValidatorNullReferenceExceptionLog
-                    (System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                    (System.Threading.Thread.CurrentPrincipal.Identity.Name,
                     this.FieldName, this.tenantId.ToString());
                 throw;
             }
@@ -799,7 +799,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 //Adding Log for FileMapDateFormatNotDefinedException
                 DTEEventSource.Log.FileMapDateFormatNotDefinedExceptionLog
-                    (System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                    (System.Threading.Thread.CurrentPrincipal.Identity.Name,
                     this.FieldName, this.tenantId.ToString());
                 throw;
             }

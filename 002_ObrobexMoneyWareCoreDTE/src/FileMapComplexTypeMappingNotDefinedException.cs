@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPCOMPLEXTYPEMAPPINGNOTDEFINED).ToString();
 

@@ -34,7 +34,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDetailCheckSumFieldNotFoundException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDetailCheckSumFieldNotFoundException").ToString();
                 return message;
             }
         }

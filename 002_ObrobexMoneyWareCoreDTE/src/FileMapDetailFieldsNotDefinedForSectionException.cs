@@ -33,7 +33,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPDETAILFIELDSNOTDEFINEDFORSECTIONEXCEPTION).ToString();
                 // Puts the section name where the stored text has {0}; for example, "Section {0}

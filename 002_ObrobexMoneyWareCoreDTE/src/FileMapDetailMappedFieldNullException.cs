@@ -31,7 +31,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // Each read runs a new lookup and overwrites the message field with the result;
                 // nothing is cached between reads.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDetailMappedFieldNullException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDetailMappedFieldNullException").ToString();
                 return message;
             }
         }

@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The message field is overwritten on each read, so it holds only the text from
                 // the latest lookup.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDetailPrefixExcelDefinedException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDetailPrefixExcelDefinedException").ToString();
                 return message;
             }
         }

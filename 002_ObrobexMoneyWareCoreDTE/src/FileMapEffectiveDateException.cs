@@ -33,7 +33,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 			{
 				// The lookup is repeated on each read and uses the reading thread's UI culture.
 				// The stored text is returned without placeholder replacement.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapEffectiveDateException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapEffectiveDateException").ToString();
 				return this.message;
 			}
 		}

@@ -49,7 +49,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The text is fetched again on every read, so it follows the UI culture of
                 // whichever thread reads Message, which may differ from the thread that threw.
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidDetailSectionKeyColumnPositionIncorrectException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidDetailSectionKeyColumnPositionIncorrectException").ToString();
                 return message;
             }
         }
@@ -88,7 +88,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The lookup key equals the class name. Renaming the class does not change the
                 // key, so the resource entry has to be renamed separately to keep the two equal.
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidDetailSectionDuplicateIdentifierPrefixException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidDetailSectionDuplicateIdentifierPrefixException").ToString();
                 return message;
             }
         }
@@ -120,7 +120,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         { 
             get
             {
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidDetailSectionDuplicateSectionNameException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidDetailSectionDuplicateSectionNameException").ToString();
                 return message;
             }
         }
@@ -156,7 +156,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         { 
             get
             {
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidDetailSectionExtraFooterDefinedException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidDetailSectionExtraFooterDefinedException").ToString();
                 return message;
             }
         }
@@ -189,7 +189,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         { 
             get
             {
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidDetailSectionDetailNotDefinedException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidDetailSectionDetailNotDefinedException").ToString();
                 return message;
             }
         }
@@ -222,7 +222,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         { 
             get
             {
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidDetailSectionExtraHeaderDefinedException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidDetailSectionExtraHeaderDefinedException").ToString();
                 return message;
             }
         }
@@ -260,7 +260,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         { 
             get
             {
-                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidSourceFieldSheetNotMatchingException").ToString();
+                message = resourceManager.GetResource(this.tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidSourceFieldSheetNotMatchingException").ToString();
                 // Placeholders are replaced in the order {0}, {1}, {2}. With a template such as
                 // Field {0}: sheet {1} does not match {2}, and the values Amount, Sheet1 and
                 // Sheet2, the text becomes Field Amount: sheet Sheet1 does not match Sheet2. A

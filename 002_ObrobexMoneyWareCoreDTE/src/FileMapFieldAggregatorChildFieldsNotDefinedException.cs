@@ -28,7 +28,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The key constant is FILEMAPAGGREGATORCHILDFIELDSNOTDEFINEDEXCEPTION, whose value
                 // lacks the Field word of this class name. The lookup follows the constant.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPAGGREGATORCHILDFIELDSNOTDEFINEDEXCEPTION).ToString();
                 // For a stored "Aggregator {0} has no children" and the field "FullName", the

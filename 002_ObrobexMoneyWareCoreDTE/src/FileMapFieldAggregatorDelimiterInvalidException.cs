@@ -28,7 +28,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // Looks the text up under FILEMAPFIELDAGGREGATORDELIMINATORINVALIDEXCEPTION. Its
                 // value spells Deliminator, so that spelling, not this class name, is the key.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPFIELDAGGREGATORDELIMINATORINVALIDEXCEPTION).ToString();
                 // With a stored "Bad delimiter on {0}" and the field "Address", Message returns

@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The key spells 'Deliminator', unlike the class name; the entry is found by this
                 // text.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldAggregatorDeliminatorNotDefinedException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldAggregatorDeliminatorNotDefinedException").ToString();
                 // With fieldName 'Address' and stored text '{0} has no delimiter', Message returns
                 // 'Address has no delimiter'.
                 message = message.Replace("{0}", fieldName);

@@ -28,7 +28,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The result of GetResource is converted with ToString, so the lookup must return
                 // a value for this key and culture.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPFIELDAGGREGATORISNOTDEFINEDEXCEPTION).ToString();
                 // Replace swaps every {0}, not just the first, so "Field {0}: set an aggregator

@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPFIELDAGGREGATORPOSITIONNOTDEFINEDEXCEPTION).ToString();
                 // Replaces {0} with the field name. Other placeholders such as {1} are left in the

@@ -33,7 +33,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldLengthNotDefinedException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldLengthNotDefinedException").ToString();
                 return message;
             }
         }

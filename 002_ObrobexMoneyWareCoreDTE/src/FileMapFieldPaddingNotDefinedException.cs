@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             get
             {
                 // The stored entry is returned as is; the field name is not put into it.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldPaddingNotDefinedException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldPaddingNotDefinedException").ToString();
                 return message;
             }
         }

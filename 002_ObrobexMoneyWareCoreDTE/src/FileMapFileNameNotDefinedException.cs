@@ -32,7 +32,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 				// The lookup runs again on every read and uses the reading thread's UI culture,
 				// not the culture at throw time. GetResource must not return null, because
 				// ToString is called on its result.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFileNameNotDefinedException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFileNameNotDefinedException").ToString();
 				return this.message;
 			}
 		}

@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFooterRowPrefixNotDefinedException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFooterRowPrefixNotDefinedException").ToString();
                 return message;
             }
         }

@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The lookup runs on every read of Message, and Exception.ToString calls Message
                 // too, so each such call queries the store again.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapHeaderPrefixExcelDefinedException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapHeaderPrefixExcelDefinedException").ToString();
                 return message;
             }
         }

@@ -29,7 +29,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 			{
 				// No placeholders are filled in, so the stored text is returned as it is, in
 				// whatever UI culture the reading thread has.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapIdentityFieldNotDefinedException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapIdentityFieldNotDefinedException").ToString();
 				return this.message;
 			}
 		}

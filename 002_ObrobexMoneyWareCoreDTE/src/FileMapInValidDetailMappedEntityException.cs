@@ -31,7 +31,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInValidDetailMappedEntityException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInValidDetailMappedEntityException").ToString();
                 return message;
             }
         }

@@ -31,7 +31,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // Because the culture is read here, the language is that of the thread reading
                 // Message, not of the thread that threw.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInValidHeaderFieldsException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInValidHeaderFieldsException").ToString();
                 return message;
             }
         }

@@ -37,7 +37,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInValidNumericFormulaException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInValidNumericFormulaException").ToString();
                 return message;
             }
         }

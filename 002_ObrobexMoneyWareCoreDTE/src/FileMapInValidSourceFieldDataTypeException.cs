@@ -32,7 +32,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The culture name comes from the thread reading Message, so a log writer and a UI
                 // thread with different cultures may get different text for one instance.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInValidSourceFieldDataTypeException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInValidSourceFieldDataTypeException").ToString();
                 return message;
             }
         }

@@ -35,7 +35,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 				// Each read overwrites the message field with a fresh lookup, so a UI culture that
 				// changes between reads gives text in the new language. A null result from
 				// GetResource would fail at ToString.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapIncorrectDetailRowPositionDefinedException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapIncorrectDetailRowPositionDefinedException").ToString();
 				return this.message;
 			}
 		}

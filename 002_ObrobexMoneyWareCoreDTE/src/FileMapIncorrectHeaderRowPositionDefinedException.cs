@@ -35,7 +35,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 				// The text is resolved on every read, in the reading thread's current UI culture,
 				// and the message field is replaced each time. ToString needs a non-null lookup
 				// result.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapIncorrectHeaderRowPositionDefinedException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapIncorrectHeaderRowPositionDefinedException").ToString();
 				return this.message;
 			}
 		}

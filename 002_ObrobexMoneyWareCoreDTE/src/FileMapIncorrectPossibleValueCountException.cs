@@ -29,7 +29,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapIncorrectPossibleValueCountException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapIncorrectPossibleValueCountException").ToString();
                 // Only the literal marker '{0}' is replaced, so a field named 'Status' turns 'Bad
                 // count for {0}' into 'Bad count for Status'.
                 message = message.Replace("{0}", fieldName);

@@ -29,7 +29,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // Passes DTEEXCEPTION with the sheet-info key and calls ToString on the result,
                 // which requires the lookup to yield a non-null value.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPINVALIDEXCELSHEETINFONOTFOUNDEXCEPTION).ToString();
                 return message;

@@ -31,7 +31,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The UI culture is taken when Message is read, so the same instance can yield
                 // different languages on different threads.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPINVALIDFIELDAGGREGATORDEFINEDEXCEPTION).ToString();
                 message = message.Replace("{0}", fieldName);

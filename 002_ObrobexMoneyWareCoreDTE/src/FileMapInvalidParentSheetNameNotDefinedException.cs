@@ -29,7 +29,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // Overwrites the message field on every read, so it never keeps a text from an
                 // earlier culture.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FILEMAPINVALIDPARENTSHEETNAMENOTDEFINEDEXCEPTION).ToString();
                 return message;

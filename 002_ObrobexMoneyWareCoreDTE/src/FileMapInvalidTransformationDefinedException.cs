@@ -33,7 +33,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 				// The culture is taken at read time, so a handler on another thread may get a
 				// different language than the code that threw. The stored text is returned without
 				// substitution.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidTransformationDefinedException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidTransformationDefinedException").ToString();
 				return this.message;
 			}
 		}

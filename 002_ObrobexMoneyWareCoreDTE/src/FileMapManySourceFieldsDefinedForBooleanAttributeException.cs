@@ -29,7 +29,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             get
             {
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapManySourceFieldDefinedForBooleanAttributeException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapManySourceFieldDefinedForBooleanAttributeException").ToString();
                 // This is a literal replace, not string.Format: stored text 'Too many fields for
                 // {0}' with attributeName 'IsActive' gives 'Too many fields for IsActive'.
                 message = message.Replace("{0}", attributeName);

@@ -34,7 +34,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The text depends on the tenant and the reading thread's UI culture, and is
                 // fetched fresh each time; the stored names are not inserted into it.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapNonNumericCheckSumFieldException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapNonNumericCheckSumFieldException").ToString();
                 return message;
             }
         }

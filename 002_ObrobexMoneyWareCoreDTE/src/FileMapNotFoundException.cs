@@ -27,7 +27,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             get
             {
                 // Only the tenant selects the text; no layout identifier is kept or shown.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapNotFoundException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapNotFoundException").ToString();
                 return message;
             }
         }

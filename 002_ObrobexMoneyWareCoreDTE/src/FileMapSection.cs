@@ -54,14 +54,14 @@ namespace Obrobex.MoneyWare.Core.DTE
 			catch (FileMapFieldMappingNotDefinedException)
 			{
 				DTEEventSource.Log.FileMapFieldMappingNotDefinedExceptionLog(
-								Thread.CurrentPrincipal.Identity.Name.ToString(), this.ToString(), tenantId.ToString());
+								Thread.CurrentPrincipal.Identity.Name, this.ToString(), tenantId.ToString());
 				// A bare throw keeps the original stack trace for the caller.
 				throw;
 			}
 			catch (FileMapInvalidTransformationDefinedException)
 			{
 				DTEEventSource.Log.FileMapInvalidTransformationDefinedExceptionLog(
-								Thread.CurrentPrincipal.Identity.Name.ToString(), this.ToString(), tenantId.ToString());
+								Thread.CurrentPrincipal.Identity.Name, this.ToString(), tenantId.ToString());
 				throw;
 			}
 			DTEEventSource.Log.FileMapSectionValidateCompleted(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
@@ -95,7 +95,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 					singleDuplicatesExists = Fields.Count(anyfield => anyfield.FieldName == field.FieldName) > 1;
 					if (singleDuplicatesExists)
 					{
-						DTEEventSource.Log.FileMapDuplicateFieldNameFoundExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, tenantId.ToString());
+						DTEEventSource.Log.FileMapDuplicateFieldNameFoundExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, tenantId.ToString());
 						throw new FileMapDuplicateFieldNameFoundException(tenantId, field.FieldName);
 					}
 
@@ -111,7 +111,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 								//Check For Self Mapping
 								if (field.FieldName == dependency.DependentField)
 								{
-									DTEEventSource.Log.FileMapAmbiguousDependentFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, dependency.DependentField, tenantId.ToString());
+									DTEEventSource.Log.FileMapAmbiguousDependentFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, dependency.DependentField, tenantId.ToString());
 									throw new FileMapAmbiguousDependentFieldException(tenantId, field.FieldName, dependency.DependentField);
 								}
 
@@ -119,7 +119,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 								//if the dependent field is not found, then the form mapping is not proper so send proper error message
 								if (dependentField == null)
 								{
-									DTEEventSource.Log.FileMapDependentFieldNotExistExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, dependency.DependentField, tenantId.ToString());
+									DTEEventSource.Log.FileMapDependentFieldNotExistExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, dependency.DependentField, tenantId.ToString());
 									throw new FileMapDependentFieldNotExistException(tenantId, field.FieldName, dependency.DependentField);
 								}
 
@@ -135,7 +135,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 									{
 										if (dependentField.Validator != null && !dependentField.Validator.IsMandatory)
 										{
-											DTEEventSource.Log.FileMapDependentFieldMandatoryExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, dependency.DependentField, tenantId.ToString());
+											DTEEventSource.Log.FileMapDependentFieldMandatoryExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, dependency.DependentField, tenantId.ToString());
 											throw new FileMapDependentFieldMandatoryException(tenantId, field.FieldName, dependency.DependentField);
 										}
 									}
@@ -145,7 +145,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 								// DataType as the dependent field.
 								if (field.DataType != dependentField.DataType)
 								{
-									DTEEventSource.Log.FileMapDataTypeMisMatchDependentFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.DataType.ToString(),
+									DTEEventSource.Log.FileMapDataTypeMisMatchDependentFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.DataType.ToString(),
 										dependentField.DataType.ToString(), field.FieldName, dependency.DependentField, tenantId.ToString());
 									throw new FileMapDataTypeMisMatchDependentFieldException(tenantId, field.FieldName, dependency.DependentField, field.DataType.ToString(), dependentField.DataType.ToString());
 								}
@@ -167,7 +167,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 								//Check For Self Mapping
 								if (validator.ConditionType == ValidationConditionType.Field && field.FieldName == validator.ConditionFieldName)
 								{
-									DTEEventSource.Log.FileMapAmbiguousConditionalFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, validator.ConditionFieldName, tenantId.ToString());
+									DTEEventSource.Log.FileMapAmbiguousConditionalFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, validator.ConditionFieldName, tenantId.ToString());
 									throw new FileMapAmbiguousConditionalFieldException(tenantId, field.FieldName, validator.ConditionFieldName);
 								}
 
@@ -175,7 +175,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 								//if the dependent field is not found, then the form mapping is not proper so send proper error message
 								if (dependentField == null)
 								{
-									DTEEventSource.Log.FileMapConditionalFieldNotExistExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, validator.ConditionFieldName, tenantId.ToString());
+									DTEEventSource.Log.FileMapConditionalFieldNotExistExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, validator.ConditionFieldName, tenantId.ToString());
 									throw new FileMapConditionalFieldNotExistException(tenantId, field.FieldName, validator.ConditionFieldName);
 								}
 
@@ -190,13 +190,13 @@ namespace Obrobex.MoneyWare.Core.DTE
 									{
 										if (!dependentField.Validator.IsMandatory)
 										{
-											DTEEventSource.Log.FileMapConditionalFieldMandatoryExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, validator.ConditionFieldName, tenantId.ToString());
+											DTEEventSource.Log.FileMapConditionalFieldMandatoryExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, validator.ConditionFieldName, tenantId.ToString());
 											throw new FileMapConditionalFieldMandatoryException(tenantId, field.FieldName, validator.ConditionFieldName);
 										}
 									}
 									if (field.DataType != dependentField.DataType)
 									{
-										DTEEventSource.Log.FileMapDataTypeMisMatchConditionalFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.DataType.ToString(),
+										DTEEventSource.Log.FileMapDataTypeMisMatchConditionalFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.DataType.ToString(),
 												dependentField.DataType.ToString(), field.FieldName, validator.ConditionFieldName, tenantId.ToString());
 										throw new FileMapDataTypeMisMatchConditionalFieldException(tenantId, field.FieldName, validator.ConditionFieldName, field.DataType.ToString(), dependentField.DataType.ToString());
 									}
@@ -234,7 +234,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 					field = Fields.FirstOrDefault(anyfield => anyfield.FieldName == sourceField);
 					if (field == null || field.DataType == DataType.Aggregator)
 					{
-						DTEEventSource.Log.FileMapInvalidMappedSourceFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), sourceField,
+						DTEEventSource.Log.FileMapInvalidMappedSourceFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, sourceField,
 							string.Empty, string.Empty, tenantId.ToString());
 						throw new FileMapInvalidMappedSourceFieldException(tenantId, sourceField, string.Empty, string.Empty);
 					}
@@ -246,7 +246,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 							{
 								if (expectedDatatype != field.DataType.ToString())
 								{
-									DTEEventSource.Log.FileMapInvalidMappedSourceFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName,
+									DTEEventSource.Log.FileMapInvalidMappedSourceFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName,
 										expectedDatatype, field.DataType.ToString(), tenantId.ToString());
 									throw new FileMapInvalidMappedSourceFieldException(tenantId, sourceField, expectedDatatype, field.DataType.ToString());
 								}
@@ -264,7 +264,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 						{
 							if (field.DataType != DataType.Numeric)
 							{
-								DTEEventSource.Log.FileMapInValidSourceFieldDataTypeExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), sourceField,
+								DTEEventSource.Log.FileMapInValidSourceFieldDataTypeExceptionLog(Thread.CurrentPrincipal.Identity.Name, sourceField,
 									field.DataType.ToString(), tenantId.ToString());
 								throw new FileMapInValidSourceFieldDataTypeException(tenantId, sourceField, field.DataType.ToString());
 							}
@@ -296,7 +296,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 					{
 						if (fieldMap.MappedFields == null || fieldMap.MappedFields.Count == 0)
 						{
-							DTEEventSource.Log.FileMapComplexTypeMappingNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), fieldMap.AttributeName,
+							DTEEventSource.Log.FileMapComplexTypeMappingNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldMap.AttributeName,
 								tenantId.ToString());
 							throw new FileMapComplexTypeMappingNotDefinedException(tenantId, fieldMap.AttributeName);
 						}
@@ -341,7 +341,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 									{
 										if (!fieldMap.SourceFields.Contains(match.ToString().Replace("{", string.Empty).Replace("}", string.Empty)))
 										{
-											DTEEventSource.Log.FileMapInValidNumericFormulaExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), (fieldMap.SourceFields.Count).ToString(),
+											DTEEventSource.Log.FileMapInValidNumericFormulaExceptionLog(Thread.CurrentPrincipal.Identity.Name, (fieldMap.SourceFields.Count).ToString(),
 												match.ToString().Replace("{", string.Empty).Replace("}", string.Empty), numtrans.Formula, tenantId.ToString());
 											throw new FileMapInValidNumericFormulaException(tenantId, (fieldMap.SourceFields.Count).ToString(), match.ToString().Replace("{", string.Empty).Replace("}", string.Empty), numtrans.Formula);
 										}

@@ -33,7 +33,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // Unlike the boolean attribute error, nothing is substituted here, so the entry is
                 // shown exactly as stored.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapSourceFieldInvalidAttributeException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapSourceFieldInvalidAttributeException").ToString();
                 return message;
             }
         }

@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                 // The culture comes from the thread reading Message, not the one that threw, so a
                 // handler on another thread may get another language. Any {0} in the stored text
                 // stays as it is.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.FOOTERSHOULDNOTBEMAPPEDFORMULTISHEETEXCELEXCEPTION).ToString();
                 return message;

@@ -223,7 +223,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 //Adding Log for FileMapIncorrectHeaderRowPositionDefinedExceptionLog
                 DTEEventSource.Log.FileMapIncorrectHeaderRowPositionDefinedExceptionLog(
-                    System.Threading.Thread.CurrentPrincipal.Identity.Name.ToString(),
+                    System.Threading.Thread.CurrentPrincipal.Identity.Name,
                     this.HeaderRowPrefix, Convert.ToInt16(this.HeaderRowPosition), this.tenantId.ToString());
                 // The log call above passes the position through Convert.ToInt16, which turns null
                 // into 0, so the log shows 0 both for a missing position and for an explicit 0.

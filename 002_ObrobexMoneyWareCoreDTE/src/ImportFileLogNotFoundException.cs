@@ -28,7 +28,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The text is looked up per tenant in the current UI culture on every read of
                 // Message.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "ImportFileLogNotFoundException").ToString();
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "ImportFileLogNotFoundException").ToString();
                 return message;
             }
         }

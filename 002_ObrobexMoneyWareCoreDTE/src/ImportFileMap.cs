@@ -331,7 +331,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                     {
                         if (Detail.DetailRowPosition <= Header.HeaderRowPosition)
                         {
-                            DTEEventSource.Log.FileMapInvalidDetailRowPositionExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Convert.ToInt16(Detail.DetailRowPosition), Convert.ToInt16(Header.HeaderRowPosition), tenantId.ToString());
+                            DTEEventSource.Log.FileMapInvalidDetailRowPositionExceptionLog(Thread.CurrentPrincipal.Identity.Name, Convert.ToInt16(Detail.DetailRowPosition), Convert.ToInt16(Header.HeaderRowPosition), tenantId.ToString());
                             throw new FileMapInvalidDetailRowPositionException(tenantId, Detail.DetailRowPosition, Header.HeaderRowPosition);
                         }
                     }
@@ -342,7 +342,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                         //Check for Prefix if the file type is Excel
                         if (!string.IsNullOrWhiteSpace(Header.HeaderRowPrefix))
                         {
-                            DTEEventSource.Log.FileMapHeaderPrefixExcelDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Header.HeaderRowPrefix, tenantId.ToString());
+                            DTEEventSource.Log.FileMapHeaderPrefixExcelDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Header.HeaderRowPrefix, tenantId.ToString());
                             throw new FileMapHeaderPrefixExcelDefinedException(tenantId, Header.HeaderRowPrefix);
                         }
                     }
@@ -365,7 +365,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                     if (string.IsNullOrWhiteSpace(Footer.FooterRowPrefix) && FileType != FileType.EXCEL)
                     {
                         //Check for Prefix 
-                        DTEEventSource.Log.FileMapFooterRowPrefixNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), tenantId.ToString());
+                        DTEEventSource.Log.FileMapFooterRowPrefixNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
                         throw new FileMapFooterRowPrefixNotDefinedException(tenantId);
                     }
                     ValidateSourceFieldByEntity(Footer);
@@ -374,7 +374,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                         //Check for Prefix if the file type is Excel
                         if (!string.IsNullOrWhiteSpace(Footer.FooterRowPrefix))
                         {
-                            DTEEventSource.Log.FileMapFooterPrefixExcelDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Footer.FooterRowPrefix, tenantId.ToString());
+                            DTEEventSource.Log.FileMapFooterPrefixExcelDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Footer.FooterRowPrefix, tenantId.ToString());
                             throw new FileMapFooterPrefixExcelDefinedException(tenantId, Footer.FooterRowPrefix);
                         }
                     }
@@ -399,7 +399,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                     // Check whether Detail contains a row prefix
                     if (!string.IsNullOrWhiteSpace(Detail.DetailRowPrefix))
                     {
-                        DTEEventSource.Log.FileMapDetailPrefixExcelDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Detail.DetailRowPrefix, tenantId.ToString());
+                        DTEEventSource.Log.FileMapDetailPrefixExcelDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Detail.DetailRowPrefix, tenantId.ToString());
                         throw new FileMapDetailPrefixExcelDefinedException(tenantId, Detail.DetailRowPrefix);
                     }
                 }
@@ -416,57 +416,57 @@ namespace Obrobex.MoneyWare.Core.DTE
                 // Each catch block logs the event matching its exception type and rethrows with a
                 // bare throw, which keeps the original exception and its stack trace for the
                 // caller.
-                DTEEventSource.Log.FileMapFileNameNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), tenantId.ToString());
+                DTEEventSource.Log.FileMapFileNameNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapEffectiveDateIsNotDefinedException)
             {
-                DTEEventSource.Log.FileMapEffectiveDateIsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapEffectiveDateIsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapFieldSepearatorIsNotDefinedException)
             {
-                DTEEventSource.Log.FileMapFieldSepearatorIsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapFieldSepearatorIsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapMappedEntityIsNotDefinedException)
             {
-                DTEEventSource.Log.FileMapMappedEntityIsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapMappedEntityIsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapHeaderFieldsNotDefinedException)
             {
-                DTEEventSource.Log.FileMapHeaderFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapHeaderFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapFooterFieldsNotDefinedException)
             {
-                DTEEventSource.Log.FileMapFooterFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapFooterFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapDetailNullReferenceException )
             {
-                DTEEventSource.Log.FileMapDetailNullReferenceExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapDetailNullReferenceExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapDetailMappedFieldNullException )
             {
-                DTEEventSource.Log.FileMapDetailMappedFieldNullExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapDetailMappedFieldNullExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapInValidHeaderFieldsException )
             {
-                DTEEventSource.Log.FileMapInValidHeaderFieldsExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInValidHeaderFieldsExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapInValidFooterFieldsException )
             {
-                DTEEventSource.Log.FileMapInValidFooterFieldsExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInValidFooterFieldsExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw;
             }
             catch (FileMapDetailFieldsNotDefinedException )
             {
-                DTEEventSource.Log.FileMapDetailFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), tenantId.ToString());
+                DTEEventSource.Log.FileMapDetailFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
                 throw;
             }
 
@@ -522,7 +522,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             // one of the two sections passes.
             if (isValidateCountPossible && isCountPossible)
             {
-                DTEEventSource.Log.FileMapInValidCheckCountDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInValidCheckCountDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw new FileMapInValidCheckCountDefinedException(tenantId, Name);
             }
             // Maps each summed detail field name to the checksum field that sums it. Keys are
@@ -556,14 +556,14 @@ namespace Obrobex.MoneyWare.Core.DTE
             Field notValidField = fields.FirstOrDefault(anyfield => anyfield.IsCount && anyfield.IsCheckSum);
             if (notValidField != null)
             {
-                DTEEventSource.Log.FileMapAmbiguousCheckSumAndCheckCountExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, notValidField.FieldName, tenantId.ToString());
+                DTEEventSource.Log.FileMapAmbiguousCheckSumAndCheckCountExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, notValidField.FieldName, tenantId.ToString());
                 throw new FileMapAmbiguousCheckSumAndCheckCountException(tenantId, Name, notValidField.FieldName);
             }
 
             bool isInValidCount = fields.Count(checkcountfield => checkcountfield.IsCount) > 1;
             if (isInValidCount)
             {
-                DTEEventSource.Log.FileMapInValidCheckCountDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInValidCheckCountDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw new FileMapInValidCheckCountDefinedException(tenantId, Name);
             }
             // Counted again after the greater-than-one check, so true here means exactly one count
@@ -574,7 +574,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                 Field checkCountField = fields.FirstOrDefault(checkcountfield => checkcountfield.IsCount);
                 if (checkCountField.DataType != DataType.Numeric)
                 {
-                    DTEEventSource.Log.FileMapNonNumericCheckCountFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, checkCountField.FieldName, checkCountField.DataType.ToString(), tenantId.ToString());
+                    DTEEventSource.Log.FileMapNonNumericCheckCountFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, checkCountField.FieldName, checkCountField.DataType.ToString(), tenantId.ToString());
                     throw new FileMapNonNumericCheckCountFieldException(tenantId, Name, checkCountField.FieldName, checkCountField.DataType.ToString());
                 }
             }
@@ -596,12 +596,12 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 if (checkSumField.DataType != DataType.Numeric)
                 {
-                    DTEEventSource.Log.FileMapNonNumericCheckSumFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, checkSumField.FieldName, checkSumField.DataType.ToString(), tenantId.ToString());
+                    DTEEventSource.Log.FileMapNonNumericCheckSumFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, checkSumField.FieldName, checkSumField.DataType.ToString(), tenantId.ToString());
                     throw new FileMapNonNumericCheckSumFieldException(tenantId, Name, checkSumField.FieldName, checkSumField.DataType.ToString());
                 }
                 if (checkSumField.CheckSumFields == null || checkSumField.CheckSumFields.Count == 0)
                 {
-                    DTEEventSource.Log.FileMapFieldCheckSumFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, checkSumField.FieldName, tenantId.ToString());
+                    DTEEventSource.Log.FileMapFieldCheckSumFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, checkSumField.FieldName, tenantId.ToString());
                     throw new FileMapFieldCheckSumFieldsNotDefinedException(tenantId, Name, checkSumField.FieldName);
                 }
 
@@ -612,12 +612,12 @@ namespace Obrobex.MoneyWare.Core.DTE
                     Field detailField = Detail.Fields.FirstOrDefault(detailField1 => detailField1.FieldName.Trim() == checksumFieldName.Trim());
                     if (detailField == null)
                     {
-                        DTEEventSource.Log.FileMapDetailCheckSumFieldNotFoundExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, checkSumField.FieldName, checksumFieldName, tenantId.ToString());
+                        DTEEventSource.Log.FileMapDetailCheckSumFieldNotFoundExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, checkSumField.FieldName, checksumFieldName, tenantId.ToString());
                         throw new FileMapDetailCheckSumFieldNotFoundException(tenantId, Name, checkSumField.FieldName, checksumFieldName);
                     }
                     if (detailField.DataType != DataType.Numeric)
                     {
-                        DTEEventSource.Log.FileMapNonNumericDetailCheckSumFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, detailField.FieldName, detailField.DataType.ToString(), tenantId.ToString());
+                        DTEEventSource.Log.FileMapNonNumericDetailCheckSumFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, detailField.FieldName, detailField.DataType.ToString(), tenantId.ToString());
                         throw new FileMapNonNumericDetailCheckSumFieldException(tenantId, Name, detailField.FieldName, detailField.DataType.ToString());
                     }
 
@@ -630,7 +630,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                     }
                     else
                     {
-                        DTEEventSource.Log.FileMapDuplicateCheckSumDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, checkSumField.FieldName, checksumFieldName, tenantId.ToString());
+                        DTEEventSource.Log.FileMapDuplicateCheckSumDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, checkSumField.FieldName, checksumFieldName, tenantId.ToString());
                         throw new FileMapDuplicateCheckSumDefinedException(tenantId, Name, checkSumField.FieldName, checksumFieldName);
                     }
                 }
@@ -653,7 +653,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             DTEEventSource.Log.ValidateDetailSectionsInitiated(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
             if (Detail.Sections == null || Detail.Sections.Count == 0)
             {
-                DTEEventSource.Log.FileMapInvalidExcelSheetInfoNotFoundExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInvalidExcelSheetInfoNotFoundExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw new FileMapInvalidExcelSheetInfoNotFoundException(tenantId, Name);
             }
 
@@ -664,19 +664,19 @@ namespace Obrobex.MoneyWare.Core.DTE
             //Validate Header
             if (headerSection == null || headerSection.Count == 0)
             {
-                DTEEventSource.Log.FileMapInvalidParentSheetNameNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInvalidParentSheetNameNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw new FileMapInvalidParentSheetNameNotDefinedException(tenantId, Name);
             }
 
             if (headerSection.Count > 1)
             {
-                DTEEventSource.Log.FileMapInvalidDetailSectionExtraHeaderDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInvalidDetailSectionExtraHeaderDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw new FileMapInvalidDetailSectionExtraHeaderDefinedException(tenantId, Name);
             }
 
             if (detailSections == null || detailSections.Count == 0)
             {
-                DTEEventSource.Log.FileMapInvalidDetailSectionDetailNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInvalidDetailSectionDetailNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw new FileMapInvalidDetailSectionDetailNotDefinedException(tenantId, Name);
             }
 
@@ -684,7 +684,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             // one.
             if (FileType != FileType.EXCEL && footerSection != null && footerSection.Count > 1)
             {
-                DTEEventSource.Log.FileMapInvalidDetailSectionExtraFooterDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                DTEEventSource.Log.FileMapInvalidDetailSectionExtraFooterDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                 throw new FileMapInvalidDetailSectionExtraFooterDefinedException(tenantId, Name);
             }
 
@@ -695,20 +695,20 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 if (Detail.Sections.Count(item => item.Name == section.Name) > 1)
                 {
-                    DTEEventSource.Log.FileMapInvalidDetailSectionDuplicateSectionNameExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                    DTEEventSource.Log.FileMapInvalidDetailSectionDuplicateSectionNameExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                     throw new FileMapInvalidDetailSectionDuplicateSectionNameException(tenantId, Name);
                 }
 
                 if (FileType != FileType.EXCEL &&
                     Detail.Sections.Count(item => item.IdentifierPrefix == section.IdentifierPrefix) > 1)
                 {
-                    DTEEventSource.Log.FileMapInvalidDetailSectionDuplicateIdentifierPrefixExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                    DTEEventSource.Log.FileMapInvalidDetailSectionDuplicateIdentifierPrefixExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                     throw new FileMapInvalidDetailSectionDuplicateIdentifierPrefixException(tenantId, Name);
                 }
 
                 if (FileType == FileType.EXCEL && section.KeyColumnPosition <= 0)
                 {
-                    DTEEventSource.Log.FileMapInvalidDetailSectionKeyColumnPositionIncorrectExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                    DTEEventSource.Log.FileMapInvalidDetailSectionKeyColumnPositionIncorrectExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                     throw new FileMapInvalidDetailSectionKeyColumnPositionIncorrectException(tenantId, Name);
                 }
 
@@ -717,7 +717,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                 var fields = Detail.Fields.Where(field => field.SheetName == section.Name).ToList();
                 if (fields.Count == 0)
                 {
-                    DTEEventSource.Log.FileMapDetailFieldsNotDefinedForSectionExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), section.Name, Name, tenantId.ToString());
+                    DTEEventSource.Log.FileMapDetailFieldsNotDefinedForSectionExceptionLog(Thread.CurrentPrincipal.Identity.Name, section.Name, Name, tenantId.ToString());
                     throw new FileMapDetailFieldsNotDefinedForSectionException(tenantId, section.Name, Name);
                 }
             }
@@ -729,7 +729,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 if ((Header.MappedFields != null && Header.MappedFields.Count > 0) || !string.IsNullOrWhiteSpace(Detail.MappedEntityAttribute))
                 {
-                    DTEEventSource.Log.HeaderShouldNotBeMappedForMultiSheetExcelExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                    DTEEventSource.Log.HeaderShouldNotBeMappedForMultiSheetExcelExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                     throw new HeaderShouldNotBeMappedForMultiSheetExcelException(tenantId, Name);
                 }
             }
@@ -738,7 +738,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 if ((Footer.MappedFields != null && Footer.MappedFields.Count > 0) || !string.IsNullOrWhiteSpace(Detail.MappedEntityAttribute))
                 {
-                    DTEEventSource.Log.FooterShouldNotBeMappedForMultiSheetExcelExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, tenantId.ToString());
+                    DTEEventSource.Log.FooterShouldNotBeMappedForMultiSheetExcelExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, tenantId.ToString());
                     throw new FooterShouldNotBeMappedForMultiSheetExcelException(tenantId, Name);
                 }
             }
@@ -749,7 +749,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 if (string.IsNullOrWhiteSpace(field.SheetName))
                 {
-                    DTEEventSource.Log.SheetNameNotDefinedForFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, Name, tenantId.ToString());
+                    DTEEventSource.Log.SheetNameNotDefinedForFieldExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, Name, tenantId.ToString());
                     throw new SheetNameNotDefinedForFieldException(tenantId, field.FieldName, Name);
                 }
             }
@@ -762,7 +762,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 if (Detail.MappedFields.Where(mField => mField.AttributeType == DataType.Collection).Select(mapField => mapField.SheetName).Count(nameList => nameList == fieldMap.SheetName) > 1)
                 {
-                    DTEEventSource.Log.DuplicateSheetNameForCollectionMapFieldsExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), fieldMap.SheetName, Name, tenantId.ToString());
+                    DTEEventSource.Log.DuplicateSheetNameForCollectionMapFieldsExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldMap.SheetName, Name, tenantId.ToString());
                     throw new DuplicateSheetNameForCollectionMapFieldsException(tenantId, fieldMap.SheetName, Name);
                 }
             }
@@ -773,13 +773,13 @@ namespace Obrobex.MoneyWare.Core.DTE
                 var checkCountField = Detail.Fields.FirstOrDefault(anyfield => anyfield.IsCount);
                 if (checkCountField != null)
                 {
-                    DTEEventSource.Log.FileMapDetailCheckCountFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), checkCountField.FieldName.Trim(), tenantId.ToString());
+                    DTEEventSource.Log.FileMapDetailCheckCountFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, checkCountField.FieldName.Trim(), tenantId.ToString());
                     throw new FileMapDetailCheckCountFieldDefinedException(tenantId, checkCountField.FieldName.Trim());
                 }
                 var checkSumField = Detail.Fields.FirstOrDefault(anyfield => anyfield.IsCheckSum);
                 if (checkSumField != null)
                 {
-                    DTEEventSource.Log.FileMapDetailCheckSumFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), checkSumField.FieldName.Trim(), tenantId.ToString());
+                    DTEEventSource.Log.FileMapDetailCheckSumFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, checkSumField.FieldName.Trim(), tenantId.ToString());
                     throw new FileMapDetailCheckSumFieldDefinedException(tenantId, checkSumField.FieldName.Trim());
                 }
             }
@@ -801,13 +801,13 @@ namespace Obrobex.MoneyWare.Core.DTE
                 var checkCountField = restFields.FirstOrDefault(anyfield => anyfield.IsCount);
                 if (checkCountField != null)
                 {
-                    DTEEventSource.Log.FileMapDetailCheckCountFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), checkCountField.FieldName.Trim(), tenantId.ToString());
+                    DTEEventSource.Log.FileMapDetailCheckCountFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, checkCountField.FieldName.Trim(), tenantId.ToString());
                     throw new FileMapDetailCheckCountFieldDefinedException(tenantId, checkCountField.FieldName.Trim());
                 }
                 var checkSumField = restFields.FirstOrDefault(anyfield => anyfield.IsCheckSum);
                 if (checkSumField != null)
                 {
-                    DTEEventSource.Log.FileMapDetailCheckSumFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), checkSumField.FieldName.Trim(), tenantId.ToString());
+                    DTEEventSource.Log.FileMapDetailCheckSumFieldDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, checkSumField.FieldName.Trim(), tenantId.ToString());
                     throw new FileMapDetailCheckSumFieldDefinedException(tenantId, checkSumField.FieldName.Trim());
                 }
 
@@ -875,27 +875,27 @@ namespace Obrobex.MoneyWare.Core.DTE
             }
             catch (EmptyFieldException)
             {
-                DTEEventSource.Log.EmptyFieldException(Thread.CurrentPrincipal.Identity.Name.ToString(), string.Empty, tenantId.ToString());
+                DTEEventSource.Log.EmptyFieldException(Thread.CurrentPrincipal.Identity.Name, string.Empty, tenantId.ToString());
                 throw;
             }
             catch (InvalidFileNameException)
             {
-                DTEEventSource.Log.InvalidFileNameExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), fileName, FileNamePattern, tenantId.ToString());
+                DTEEventSource.Log.InvalidFileNameExceptionLog(Thread.CurrentPrincipal.Identity.Name, fileName, FileNamePattern, tenantId.ToString());
                 throw;
             }
             catch (FileMapEffectiveDateException)
             {
-                DTEEventSource.Log.InvalidFileEffectiveDateExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), EffectiveDate, DateTime.Today, tenantId.ToString());
+                DTEEventSource.Log.InvalidFileEffectiveDateExceptionLog(Thread.CurrentPrincipal.Identity.Name, EffectiveDate, DateTime.Today, tenantId.ToString());
                 throw;
             }
             catch (FileMapNotActiveException)
             {
-                DTEEventSource.Log.FileMapNotActiveExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Active.ToString(), tenantId.ToString());
+                DTEEventSource.Log.FileMapNotActiveExceptionLog(Thread.CurrentPrincipal.Identity.Name, Active.ToString(), tenantId.ToString());
                 throw;
             }
             catch (FileMapNotApprovedException)
             {
-                DTEEventSource.Log.FileMapNotApprovedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Status.ToString(), tenantId.ToString());
+                DTEEventSource.Log.FileMapNotApprovedExceptionLog(Thread.CurrentPrincipal.Identity.Name, Status.ToString(), tenantId.ToString());
                 throw;
             }
             DTEEventSource.Log.ValidateImportFileMapValidateDetailCompleted(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
@@ -932,7 +932,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                         {
                             if (!((sheetName == mapFieldSheetName) || footerSheetNames.Contains(sheetName)))
                             {
-                                DTEEventSource.Log.FileMapInvalidSourceFieldSheetNotMatchingExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), mapSourceField, sheetName, mapFieldSheetName, tenantId.ToString());
+                                DTEEventSource.Log.FileMapInvalidSourceFieldSheetNotMatchingExceptionLog(Thread.CurrentPrincipal.Identity.Name, mapSourceField, sheetName, mapFieldSheetName, tenantId.ToString());
                                 throw new FileMapInvalidSourceFieldSheetNotMatchingException(tenantId, mapSourceField, sheetName, mapFieldSheetName);
                             }
                         }
@@ -940,7 +940,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                         {
                             if (sheetName != mapFieldSheetName)
                             {
-                                DTEEventSource.Log.FileMapInvalidSourceFieldSheetNotMatchingExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), mapSourceField, sheetName, mapFieldSheetName, tenantId.ToString());
+                                DTEEventSource.Log.FileMapInvalidSourceFieldSheetNotMatchingExceptionLog(Thread.CurrentPrincipal.Identity.Name, mapSourceField, sheetName, mapFieldSheetName, tenantId.ToString());
                                 throw new FileMapInvalidSourceFieldSheetNotMatchingException(tenantId, mapSourceField, sheetName, mapFieldSheetName);
                             }
                         }
@@ -1006,14 +1006,14 @@ namespace Obrobex.MoneyWare.Core.DTE
                         //To Check for footer fields
                         if (Footer == null || Footer.MappedFields == null || Footer.MappedFields.Count == 0)
                         {
-                            DTEEventSource.Log.FileMapInValidDetailMappedEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, Detail.MappedEntityAttribute, tenantId.ToString());
+                            DTEEventSource.Log.FileMapInValidDetailMappedEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, Detail.MappedEntityAttribute, tenantId.ToString());
                             throw new FileMapInValidDetailMappedEntityException(tenantId, Name, Detail.MappedEntityAttribute);
                         }
                     }
                     Type mappedEntity = GetMappedEntityType();
                     if (mappedEntity == null)
                     {
-                        DTEEventSource.Log.FileMapSourceFieldInvalidEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), MappedEntity, tenantId.ToString());
+                        DTEEventSource.Log.FileMapSourceFieldInvalidEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name, MappedEntity, tenantId.ToString());
                         throw new FileMapSourceFieldInvalidEntityException(tenantId, MappedEntity);
                     }
                     // GetProperty with just a name matches case-sensitively and finds only public
@@ -1021,7 +1021,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                     PropertyInfo parentEntityProp = mappedEntity.GetProperty(Detail.MappedEntityAttribute);
                     if (parentEntityProp == null)
                     {
-                        DTEEventSource.Log.FileMapInValidDetailMappedEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, Detail.MappedEntityAttribute, tenantId.ToString());
+                        DTEEventSource.Log.FileMapInValidDetailMappedEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, Detail.MappedEntityAttribute, tenantId.ToString());
                         throw new FileMapInValidDetailMappedEntityException(tenantId, Name, Detail.MappedEntityAttribute);
                     }
                     // Nullable<T> is generic as well, so it is excluded explicitly; an int?
@@ -1032,7 +1032,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                     }
                     else
                     {
-                        DTEEventSource.Log.FileMapInValidDetailMappedEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), Name, Detail.MappedEntityAttribute, tenantId.ToString());
+                        DTEEventSource.Log.FileMapInValidDetailMappedEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, Detail.MappedEntityAttribute, tenantId.ToString());
                         throw new FileMapInValidDetailMappedEntityException(tenantId, Name, Detail.MappedEntityAttribute);
                     }
                 }
@@ -1042,7 +1042,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                 }
                 if (currentEntityType == null)
                 {
-                    DTEEventSource.Log.FileMapSourceFieldInvalidEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), MappedEntity, tenantId.ToString());
+                    DTEEventSource.Log.FileMapSourceFieldInvalidEntityExceptionLog(Thread.CurrentPrincipal.Identity.Name, MappedEntity, tenantId.ToString());
                     throw new FileMapSourceFieldInvalidEntityException(tenantId, MappedEntity);
                 }
                 ValidateMapping(fileMapSection.MappedFields, fileMapSection.Fields, currentEntityType);
@@ -1063,20 +1063,20 @@ namespace Obrobex.MoneyWare.Core.DTE
             List<Field> fieldsWithoutFieldLength = fileMapSection.Fields.Where(anyfield => anyfield.FieldLength < 1).ToList();
             if (fieldsWithoutFieldLength.Count > 0)
             {
-                DTEEventSource.Log.FileMapFieldLengthNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), fieldsWithoutFieldLength[0].FieldName, tenantId.ToString());
+                DTEEventSource.Log.FileMapFieldLengthNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldsWithoutFieldLength[0].FieldName, tenantId.ToString());
                 throw new FileMapFieldLengthNotDefinedException(tenantId, fieldsWithoutFieldLength[0].FieldName);
             }
             List<Field> fieldWithoutPadding = fileMapSection.Fields.Where(anyfield => anyfield.PaddingCharacter == '\0').ToList();
             if (fieldWithoutPadding.Count > 0)
             {
-                DTEEventSource.Log.FileMapFieldPaddingNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), fieldWithoutPadding[0].FieldName, tenantId.ToString());
+                DTEEventSource.Log.FileMapFieldPaddingNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldWithoutPadding[0].FieldName, tenantId.ToString());
                 throw new FileMapFieldPaddingNotDefinedException(tenantId, fieldWithoutPadding[0].FieldName);
             }
 
             List<Field> fieldWithNumericPadding = fileMapSection.Fields.Where(anyfield => anyfield.DataType == DataType.Numeric && char.IsNumber(anyfield.PaddingCharacter)).ToList();
             if (fieldWithNumericPadding.Count > 0)
             {
-                DTEEventSource.Log.FileMapInvalidPaddingDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), fieldWithNumericPadding[0].FieldName, tenantId.ToString());
+                DTEEventSource.Log.FileMapInvalidPaddingDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldWithNumericPadding[0].FieldName, tenantId.ToString());
                 throw new FileMapInvalidPaddingDefinedException(tenantId, fieldWithNumericPadding[0].FieldName);
             }
             DTEEventSource.Log.ImportFileMapValidateFixLengthFieldsCompleted(Thread.CurrentPrincipal.Identity.Name, tenantId.ToString());
@@ -1241,7 +1241,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                         }
                         else
                         {
-                            DTEEventSource.Log.FileMapSourceFieldInvalidAttributeExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), entityType.Name, fieldmap.AttributeName, tenantId.ToString());
+                            DTEEventSource.Log.FileMapSourceFieldInvalidAttributeExceptionLog(Thread.CurrentPrincipal.Identity.Name, entityType.Name, fieldmap.AttributeName, tenantId.ToString());
                             throw new FileMapSourceFieldInvalidAttributeException(tenantId, entityType.Name, fieldmap.AttributeName);
                         }
                     }
@@ -1257,7 +1257,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                             var prop = entityType.GetProperty(fieldmap.AttributeName);
                             if (prop == null)
                             {
-                                DTEEventSource.Log.FileMapSourceFieldInvalidAttributeExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), entityType.Name, fieldmap.AttributeName, tenantId.ToString());
+                                DTEEventSource.Log.FileMapSourceFieldInvalidAttributeExceptionLog(Thread.CurrentPrincipal.Identity.Name, entityType.Name, fieldmap.AttributeName, tenantId.ToString());
                                 throw new FileMapSourceFieldInvalidAttributeException(tenantId, entityType.Name, fieldmap.AttributeName);
                             }
 
@@ -1271,7 +1271,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                 {
                                     if (!IsNumeric(prop.PropertyType))
                                     {
-                                        DTEEventSource.Log.FileMapSourceFieldAttributeDataTypeMisMatchExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, field.DataType.ToString(), prop.PropertyType.Name, tenantId.ToString());
+                                        DTEEventSource.Log.FileMapSourceFieldAttributeDataTypeMisMatchExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, field.DataType.ToString(), prop.PropertyType.Name, tenantId.ToString());
                                         throw new FileMapSourceFieldAttributeDataTypeMisMatchException(tenantId, sourceField, field.DataType.ToString(), prop.PropertyType.Name);
                                     }
                                 }
@@ -1280,7 +1280,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                 {
                                     if (prop.PropertyType != typeof(DateTime) && prop.PropertyType != typeof(DateTime?))
                                     {
-                                        DTEEventSource.Log.FileMapSourceFieldAttributeDataTypeMisMatchExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, field.DataType.ToString(), prop.PropertyType.Name, tenantId.ToString());
+                                        DTEEventSource.Log.FileMapSourceFieldAttributeDataTypeMisMatchExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, field.DataType.ToString(), prop.PropertyType.Name, tenantId.ToString());
                                         throw new FileMapSourceFieldAttributeDataTypeMisMatchException(tenantId, sourceField, field.DataType.ToString(), prop.PropertyType.Name);
                                     }
                                 }
@@ -1290,7 +1290,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                 // possible-value check.
                                 if (field.DataType == DataType.Text && prop.PropertyType != typeof(bool) && prop.PropertyType != typeof(bool?) && !Helper.IsEnumOrNullableEnum(prop.PropertyType))
                                 {
-                                    DTEEventSource.Log.FileMapSourceFieldAttributeDataTypeMisMatchExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, field.DataType.ToString(), prop.PropertyType.Name, tenantId.ToString());
+                                    DTEEventSource.Log.FileMapSourceFieldAttributeDataTypeMisMatchExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, field.DataType.ToString(), prop.PropertyType.Name, tenantId.ToString());
                                     throw new FileMapSourceFieldAttributeDataTypeMisMatchException(tenantId, sourceField, field.DataType.ToString(), prop.PropertyType.Name);
                                 }
 
@@ -1299,7 +1299,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                     booleanFieldCount += 1;
                                     if (booleanFieldCount > 1)
                                     {
-                                        DTEEventSource.Log.FileMapManySourceFieldDefinedForBooleanAttributeExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), fieldmap.AttributeName, tenantId.ToString());
+                                        DTEEventSource.Log.FileMapManySourceFieldDefinedForBooleanAttributeExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldmap.AttributeName, tenantId.ToString());
                                         throw new FileMapManySourceFieldsDefinedForBooleanAttributeException(tenantId, fieldmap.AttributeName);
                                     }
                                     //Possible Value Validation for Boolean typed fields
@@ -1314,7 +1314,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                             var textValidator = (TextValidator)field.Validator;
                                             if (textValidator.PossibleValues.Count != 2)
                                             {
-                                                DTEEventSource.Log.FileMapIncorrectPossibleValueCountExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, tenantId.ToString());
+                                                DTEEventSource.Log.FileMapIncorrectPossibleValueCountExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, tenantId.ToString());
                                                 throw new FileMapIncorrectPossibleValueCountException(tenantId, field.FieldName);
                                             }
                                         }
@@ -1323,7 +1323,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                             var numericValidator = (NumericValidator)field.Validator;
                                             if (numericValidator.PossibleValues.Count != 2)
                                             {
-                                                DTEEventSource.Log.FileMapIncorrectPossibleValueCountExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, tenantId.ToString());
+                                                DTEEventSource.Log.FileMapIncorrectPossibleValueCountExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, tenantId.ToString());
                                                 throw new FileMapIncorrectPossibleValueCountException(tenantId, field.FieldName);
                                             }
                                         }
@@ -1341,7 +1341,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                             var textValidator = (TextValidator)field.Validator;
                                             if (textValidator.PossibleValues.Count == 0)
                                             {
-                                                DTEEventSource.Log.FileMapIncorrectPossibleValueCountExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, tenantId.ToString());
+                                                DTEEventSource.Log.FileMapIncorrectPossibleValueCountExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, tenantId.ToString());
                                                 throw new FileMapIncorrectPossibleValueCountException(tenantId, field.FieldName);
                                             }
                                         }
@@ -1350,7 +1350,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                                             var numericValidator = (NumericValidator)field.Validator;
                                             if (numericValidator.PossibleValues.Count == 0)
                                             {
-                                                DTEEventSource.Log.FileMapIncorrectPossibleValueCountExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, tenantId.ToString());
+                                                DTEEventSource.Log.FileMapIncorrectPossibleValueCountExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, tenantId.ToString());
                                                 throw new FileMapIncorrectPossibleValueCountException(tenantId, field.FieldName);
                                             }
                                         }
@@ -1381,7 +1381,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 if (FileType == FileType.FIXEDLENGTH)
                 {
-                    DTEEventSource.Log.FileMapInvalidFieldAggregatorDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), string.Join(",", aggregatorForAggregatorFields.Select(x => x.FieldName).ToArray()), tenantId.ToString());
+                    DTEEventSource.Log.FileMapInvalidFieldAggregatorDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, string.Join(",", aggregatorForAggregatorFields.Select(x => x.FieldName).ToArray()), tenantId.ToString());
                     throw new FileMapInvalidFieldAggregatorDefinedException(tenantId, string.Join(",", aggregatorForAggregatorFields.Select(x => x.FieldName).ToArray()));
                 }
 
@@ -1389,13 +1389,13 @@ namespace Obrobex.MoneyWare.Core.DTE
                 {
                     if (field.AggregatorDetail != null && field.AggregatorDetail.AggregatorType == SplitType.Delimiter && field.AggregatorDetail.Delimiter == this.FieldSepeartor)
                     {
-                        DTEEventSource.Log.FileMapFieldAggregatorDeliminatorInvalidExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, tenantId.ToString());
+                        DTEEventSource.Log.FileMapFieldAggregatorDeliminatorInvalidExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, tenantId.ToString());
                         throw new FileMapFieldAggregatorDelimiterInvalidException(tenantId, field.FieldName);
                     }
 
                     if (!fileMapSection.Fields.Any(x => x.ParentfieldName == field.FieldName))
                     {
-                        DTEEventSource.Log.FileMapFieldAggregatorChildFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name.ToString(), field.FieldName, tenantId.ToString());
+                        DTEEventSource.Log.FileMapFieldAggregatorChildFieldsNotDefinedExceptionLog(Thread.CurrentPrincipal.Identity.Name, field.FieldName, tenantId.ToString());
                         throw new FileMapFieldAggregatorChildFieldsNotDefinedException(tenantId, field.FieldName);
                     }
                 }

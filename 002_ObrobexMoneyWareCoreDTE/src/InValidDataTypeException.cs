@@ -30,7 +30,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 		{
 			get
 			{			
-				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "InValidDataTypeException").ToString();
+				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "InValidDataTypeException").ToString();
 				// Replace swaps every {0}, and a null value simply removes the marker. {0} is
 				// filled first, so a value that itself contains {1} gets that marker replaced by
 				// the data type too. For example, "Value {0} is not {1}" with "12a" and "Decimal"

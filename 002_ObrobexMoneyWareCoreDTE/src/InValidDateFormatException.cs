@@ -32,7 +32,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 		{
 			get
 			{			
-				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "InValidDateFormatException").ToString();
+				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "InValidDateFormatException").ToString();
 				// The two substitutions run in a fixed order. Any {1} inside the value is later
 				// replaced by the format as well. A null argument removes its marker instead of
 				// inserting text. For example, "{0} is not in format {1}" with "31/13/2020" and

@@ -32,7 +32,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 		{
 			get
 			{			
-				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "InValidPrecisionException").ToString();
+				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "InValidPrecisionException").ToString();
 				// The value replaces every {0}, and then the expected precision replaces every
 				// {1}, including any {1} that came in with the value. A null argument just removes
 				// its marker. For example, "{0} must have {1} decimals" with "1.2345" and "2"

@@ -67,7 +67,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
                 // The key is this class's own name under the "DTEException" category. Because the
                 // culture is read from the current thread, one exception object logged on an sv-SE
                 // thread and shown on an en-US thread can yield two different texts.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInvalidMappedSourceFieldException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInvalidMappedSourceFieldException").ToString();
                 return message;
             }
         }
@@ -114,7 +114,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Looks up FileMapFooterFieldsNotDefinedException for this tenant and the reader's
                 // UI culture, replacing any text cached earlier in the message field.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFooterFieldsNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFooterFieldsNotDefinedException").ToString();
                 return message;
             }
         }
@@ -156,7 +156,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // The only line that distinguishes this text from the footer case is this key, so
                 // header and footer texts are maintained as separate resource entries.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapHeaderFieldsNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapHeaderFieldsNotDefinedException").ToString();
                 return message;
             }
         }
@@ -201,7 +201,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Resolved with key FileMapNotApprovedException. The stored status and map name
                 // play no part in the lookup.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapNotApprovedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapNotApprovedException").ToString();
                 return message;
             }
         }
@@ -244,7 +244,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Reads key FileMapNotActiveException for the tenant and the reading thread's UI
                 // culture each time Message is accessed.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapNotActiveException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapNotActiveException").ToString();
                 return message;
             }
         }
@@ -284,7 +284,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Key FileMapEffectiveDateIsNotDefinedException under category "DTEException".
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapEffectiveDateIsNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapEffectiveDateIsNotDefinedException").ToString();
                 return message;
             }
         }
@@ -324,7 +324,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // This key is FileMapInValidCheckCountDefined, without the "Exception" suffix the
                 // class name carries. The resource entry must use exactly this key.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapInValidCheckCountDefined").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapInValidCheckCountDefined").ToString();
                 return message;
             }
         }
@@ -373,7 +373,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Resolves FileMapDuplicateCheckSumDefinedException. The three stored names are
                 // not placed into the text.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDuplicateCheckSumDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDuplicateCheckSumDefinedException").ToString();
                 return message;
             }
         }
@@ -417,7 +417,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
                 // The key drops the "Exception" suffix here too
                 // (FileMapFieldCheckSumFieldsNotDefined), so it differs from the class name used
                 // by most other types.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldCheckSumFieldsNotDefined").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldCheckSumFieldsNotDefined").ToString();
                 return message;
             }
         }
@@ -461,7 +461,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Key FileMapAmbiguousConditionalFieldException, looked up fresh on each Message
                 // read.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapAmbiguousConditionalFieldException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapAmbiguousConditionalFieldException").ToString();
                 return message;
             }
         }
@@ -505,7 +505,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Uses key FileMapAmbiguousDependentFieldException with the tenant and current UI
                 // culture.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapAmbiguousDependentFieldException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapAmbiguousDependentFieldException").ToString();
                 return message;
             }
         }
@@ -548,7 +548,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Reads FileMapConditionalFieldMandatoryException for this tenant.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapConditionalFieldMandatoryException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapConditionalFieldMandatoryException").ToString();
                 return message;
             }
         }
@@ -590,7 +590,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Resolves FileMapConditionalFieldNotExistException on each access.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapConditionalFieldNotExistException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapConditionalFieldNotExistException").ToString();
                 return message;
             }
         }
@@ -639,7 +639,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Lookup key FileMapDataTypeMisMatchConditionalFieldException. The stored data
                 // types are not part of the lookup.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDataTypeMisMatchConditionalFieldException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDataTypeMisMatchConditionalFieldException").ToString();
                 return message;
             }
         }
@@ -688,7 +688,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Reads FileMapDataTypeMisMatchDependentFieldException for the tenant and reader
                 // culture.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDataTypeMisMatchDependentFieldException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDataTypeMisMatchDependentFieldException").ToString();
                 return message;
             }
         }
@@ -730,7 +730,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Key FileMapDependentFieldMandatoryException.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDependentFieldMandatoryException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDependentFieldMandatoryException").ToString();
                 return message;
             }
         }
@@ -772,7 +772,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Resolves FileMapDependentFieldNotExistException on each read of Message.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDependentFieldNotExistException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDependentFieldNotExistException").ToString();
                 return message;
             }
         }
@@ -810,7 +810,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Key FileMapDetailCheckCountFieldDefinedException.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDetailCheckCountFieldDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDetailCheckCountFieldDefinedException").ToString();
                 return message;
             }
         }
@@ -848,7 +848,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Reads FileMapDetailCheckSumFieldDefinedException for this tenant.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDetailCheckSumFieldDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDetailCheckSumFieldDefinedException").ToString();
                 return message;
             }
         }
@@ -884,7 +884,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Key FileMapDetailFieldsNotDefinedException.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDetailFieldsNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDetailFieldsNotDefinedException").ToString();
                 return message;
             }
         }
@@ -921,7 +921,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Resolves FileMapDuplicateFieldNameFoundException per access.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapDuplicateFieldNameFoundException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapDuplicateFieldNameFoundException").ToString();
                 return message;
             }
         }
@@ -964,7 +964,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Looks up FileMapAmbiguousCheckSumAndCheckCountException under "DTEException".
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapAmbiguousCheckSumAndCheckCountException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapAmbiguousCheckSumAndCheckCountException").ToString();
                 return message;
             }
         }
@@ -1003,7 +1003,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Key FileMapMappedEntityIsNotDefinedException.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapMappedEntityIsNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapMappedEntityIsNotDefinedException").ToString();
                 return message;
             }
         }
@@ -1039,7 +1039,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Reads FileMapFieldConditionalDependencyNotDefinedException.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldConditionalDependencyNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldConditionalDependencyNotDefinedException").ToString();
                 return message;
             }
         }
@@ -1073,7 +1073,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // Key FileMapFieldConditionalValidationNotDefinedException. It is the only thing
                 // distinguishing this text from the dependency variant.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldConditionalValidationNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldConditionalValidationNotDefinedException").ToString();
                 return message;
             }
         }
@@ -1111,7 +1111,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Resolves FileMapFieldMappingNotDefinedException.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldMappingNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldMappingNotDefinedException").ToString();
                 return message;
             }
         }
@@ -1145,7 +1145,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Key FileMapFieldNameNotDefinedException.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldNameNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldNameNotDefinedException").ToString();
                 return message;
             }
         }
@@ -1178,7 +1178,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             get
             {
                 // Reads FileMapFieldSequenceNumberNotDefinedException.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldSequenceNumberNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldSequenceNumberNotDefinedException").ToString();
                 return message;
             }
         }
@@ -1218,7 +1218,7 @@ namespace Obrobex.MoneyWare.Core.DTE {
             {
                 // The key keeps the spelling "Sepearator" used in the class name, so the resource
                 // entry must match that spelling exactly.
-                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "FileMapFieldSepearatorIsNotDefinedException").ToString();
+                this.message = resourceManager.GetResource(tenant, System.Threading.Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "FileMapFieldSepearatorIsNotDefinedException").ToString();
                 return message;
             }
         }

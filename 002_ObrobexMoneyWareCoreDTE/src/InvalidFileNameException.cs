@@ -33,7 +33,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 			{
 				// The fetched text is returned unchanged, in the culture current on the thread
 				// reading Message. A null lookup result would fail at ToString.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "InvalidFileNameException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "InvalidFileNameException").ToString();
 				return this.message;
 			}
 		}

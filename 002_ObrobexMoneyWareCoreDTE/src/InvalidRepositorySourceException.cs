@@ -31,7 +31,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 			{
 				// A new lookup runs on every read, in the reading thread's UI culture. The message
 				// field holds only the latest result.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "InvalidRepositorySourceException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "InvalidRepositorySourceException").ToString();
 				return this.message;
 			}
 		}

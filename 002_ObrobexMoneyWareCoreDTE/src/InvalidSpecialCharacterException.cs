@@ -32,7 +32,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 		{
 			get
 			{			
-				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "InvalidSpecialCharacterException").ToString();
+				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "InvalidSpecialCharacterException").ToString();
 				// {0} is replaced before {1}, so a value that itself contains {1} also receives
 				// the character list. Replace with a null argument drops the marker. For example,
 				// "{0} has invalid characters {1}" with "A#B" and "#" gives "A#B has invalid

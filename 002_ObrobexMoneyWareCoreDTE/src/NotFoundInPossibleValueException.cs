@@ -28,7 +28,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 		{
 			get
 			{				
-				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "NotFoundInPossibleValueException").ToString();
+				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "NotFoundInPossibleValueException").ToString();
 				// Only {0} is filled, so any other marker in the stored text stays as written. A
 				// null value removes {0}. For example, "{0} is not allowed" with "XYZ" gives "XYZ
 				// is not allowed".

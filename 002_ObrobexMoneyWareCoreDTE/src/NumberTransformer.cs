@@ -82,11 +82,11 @@ namespace Obrobex.MoneyWare.Core.DTE
                     {
                         if (source.Value != null)
                         {
-                            updatedFormula.Replace("{" + source.Key.ToString() + "}", ToExpressionOperand(source.Value));
+                            updatedFormula.Replace("{" + source.Key + "}", ToExpressionOperand(source.Value));
                         }
                         else
                         {
-                            updatedFormula.Replace("{" + source.Key.ToString() + "}", 0.ToString());
+                            updatedFormula.Replace("{" + source.Key + "}", 0.ToString());
                         }
                     }
                     DataTable table = new DataTable();
@@ -102,7 +102,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                         // current culture. A null or unparseable value leaves the result null.
                         if (double.TryParse(sourceValue[sourceValue.Keys.First()].ToString(), out outValue))
                         {
-                            decimalValue = Convert.ToDouble(outValue);
+                            decimalValue = outValue;
                         }
                     }
                 }

@@ -32,7 +32,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 		{
 			get
 			{
-				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "NumericDependencyCheckFailedException").ToString();
+				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "NumericDependencyCheckFailedException").ToString();
 				// Replace fills every {0} with the expression and removes it when the expression
 				// is null. For example, "Rule {0} failed" with "Amount > 0" gives "Rule Amount > 0
 				// failed".

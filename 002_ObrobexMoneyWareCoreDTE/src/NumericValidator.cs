@@ -221,15 +221,15 @@ namespace Obrobex.MoneyWare.Core.DTE
 
                 // Parsing uses the current culture. On failure fieldDoubleValue is 0 and is
                 // stored, but the parseSuccess check below throws before that 0 can be returned.
-                parseSuccess = Double.TryParse(fieldValue.ToString(), out fieldDoubleValue);
+                parseSuccess = Double.TryParse(fieldValue, out fieldDoubleValue);
 
                 fieldValueLocal = fieldDoubleValue;
 
             }
             if (!parseSuccess)
             {
-                DTEEventSource.Log.InValidDataTypeExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue.ToString(), "Numeric", tenant.ToString());
-                throw new InValidDataTypeException(tenant, fieldValue.ToString(), "Numeric");
+                DTEEventSource.Log.InValidDataTypeExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue, "Numeric", tenant.ToString());
+                throw new InValidDataTypeException(tenant, fieldValue, "Numeric");
             }
 
             if (fieldValueLocal.HasValue)
@@ -247,8 +247,8 @@ namespace Obrobex.MoneyWare.Core.DTE
 
                     if (strArray == null || strArray.Length == 0)
                     {
-                        DTEEventSource.Log.InValidPrecisionExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue.ToString(), precision.ToString(), tenant.ToString());
-                        throw new InValidPrecisionException(tenant, fieldValue.ToString(), precision.ToString());
+                        DTEEventSource.Log.InValidPrecisionExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue, precision.ToString(), tenant.ToString());
+                        throw new InValidPrecisionException(tenant, fieldValue, precision.ToString());
                     }
 
 
@@ -260,8 +260,8 @@ namespace Obrobex.MoneyWare.Core.DTE
                         if (precision < strArray[strArray.Length - 1].Length)
                         {
 
-                            DTEEventSource.Log.InValidPrecisionExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue.ToString(), precision.ToString(), tenant.ToString());
-                            throw new InValidPrecisionException(tenant, fieldValue.ToString(), precision.ToString());
+                            DTEEventSource.Log.InValidPrecisionExceptionLog(Thread.CurrentPrincipal.Identity.Name, fieldValue, precision.ToString(), tenant.ToString());
+                            throw new InValidPrecisionException(tenant, fieldValue, precision.ToString());
                         }
                     }
                 }

@@ -31,7 +31,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 			{
 				// The lookup is made on every read, in the reading thread's UI culture. A null
 				// lookup result would fail at ToString.
-				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "RepositorySourceNotFoundException").ToString();
+				this.message = this.resourceManager.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "RepositorySourceNotFoundException").ToString();
 				return this.message;
 			}
 		}

@@ -33,7 +33,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             get
             {
                 // Looks the text up in the culture of the current thread at read time.
-                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(),
+                message = resourceManager.GetResource(tenant, Thread.CurrentThread.CurrentUICulture.Name,
                                                               ExceptionConstants.DTEEXCEPTION,
                                                               ExceptionConstants.SHEETNAMENOTDEFINEDFORFIELDEXCEPTION).ToString();
 

@@ -31,7 +31,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 		{
 			get
 			{
-				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name.ToString(), "DTEException", "TextDependencyCheckFailedException").ToString();
+				this.message = this.resourceProvider.GetResource(this.tenant, Thread.CurrentThread.CurrentUICulture.Name, "DTEException", "TextDependencyCheckFailedException").ToString();
 				// All {0} markers become the expression, and a null expression removes them. For
 				// example, "{0} did not hold" with "Code = 'A'" gives "Code = 'A' did not hold".
 				message = message.Replace("{0}", failedexpression);
