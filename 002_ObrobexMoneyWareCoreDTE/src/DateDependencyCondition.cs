@@ -149,8 +149,8 @@ namespace Obrobex.MoneyWare.Core.DTE
             // date.
             DateTime fieldDate = new DateTime();
             DateTime dependendFieldDate = new DateTime();
-            string dependencyCheckStmt = string.Empty;
-            string dependencyCheckStmt1 = string.Empty;
+            string whenExpression = string.Empty;
+            string thenExpression = string.Empty;
 
             DTEEventSource.Log.DateCheckDependencyInitiated(Thread.CurrentPrincipal.Identity.Name, this.ToString(), tenant.ToString());
 
@@ -189,27 +189,27 @@ namespace Obrobex.MoneyWare.Core.DTE
             switch (this.whenCondition)
             {
                 case DateDependencyWhen.SameAs:
-                    dependencyCheckStmt = this.ConvertToExpression(dependendFieldDate, this.whenValue, "=");
+                    whenExpression = this.ConvertToExpression(dependendFieldDate, this.whenValue, "=");
                     break;
 
                 case DateDependencyWhen.NotSameAs:
-                    dependencyCheckStmt = this.ConvertToExpression(dependendFieldDate, this.whenValue, "<>");
+                    whenExpression = this.ConvertToExpression(dependendFieldDate, this.whenValue, "<>");
                     break;
 
                 case DateDependencyWhen.LaterThan:
-                    dependencyCheckStmt = this.ConvertToExpression(dependendFieldDate, this.whenValue, ">");
+                    whenExpression = this.ConvertToExpression(dependendFieldDate, this.whenValue, ">");
                     break;
 
                 case DateDependencyWhen.LaterThanOrSameAs:
-                    dependencyCheckStmt = this.ConvertToExpression(dependendFieldDate, this.whenValue, ">=");
+                    whenExpression = this.ConvertToExpression(dependendFieldDate, this.whenValue, ">=");
                     break;
 
                 case DateDependencyWhen.EarlierThan:
-                    dependencyCheckStmt = this.ConvertToExpression(dependendFieldDate, this.whenValue, "<");
+                    whenExpression = this.ConvertToExpression(dependendFieldDate, this.whenValue, "<");
                     break;
 
                 case DateDependencyWhen.EarlierThanOrSameAs:
-                    dependencyCheckStmt = this.ConvertToExpression(dependendFieldDate, this.whenValue, "<=");
+                    whenExpression = this.ConvertToExpression(dependendFieldDate, this.whenValue, "<=");
                     break;
             }
 
@@ -219,57 +219,57 @@ namespace Obrobex.MoneyWare.Core.DTE
                     // The raw field text is wrapped in single quotes with any embedded quote
                     // doubled, so it forms one string literal that is compared with the empty
                     // literal.
-                    dependencyCheckStmt1 = "'" + fieldValue.ToString().Replace("'", "''") + "' = ''";
+                    thenExpression = "'" + fieldValue.ToString().Replace("'", "''") + "' = ''";
                     break;
 
                 case DateDependencyThen.ShouldBeSameAs:
-                    dependencyCheckStmt1 = this.ConvertToExpression(fieldDate, this.thenValue, "=");
+                    thenExpression = this.ConvertToExpression(fieldDate, this.thenValue, "=");
                     break;
 
                 case DateDependencyThen.ShouldNotBeSameAs:
-                    dependencyCheckStmt1 = this.ConvertToExpression(fieldDate, this.thenValue, "<>");
+                    thenExpression = this.ConvertToExpression(fieldDate, this.thenValue, "<>");
                     break;
 
                 case DateDependencyThen.ShouldBeLaterThan:
-                    dependencyCheckStmt1 = this.ConvertToExpression(fieldDate, this.thenValue, ">");
+                    thenExpression = this.ConvertToExpression(fieldDate, this.thenValue, ">");
                     break;
 
                 case DateDependencyThen.ShouldBeLaterThanOrSameAs:
-                    dependencyCheckStmt1 = this.ConvertToExpression(fieldDate, this.thenValue, ">=");
+                    thenExpression = this.ConvertToExpression(fieldDate, this.thenValue, ">=");
                     break;
 
                 case DateDependencyThen.ShouldBeEarlierThan:
-                    dependencyCheckStmt1 = this.ConvertToExpression(fieldDate, this.thenValue, "<");
+                    thenExpression = this.ConvertToExpression(fieldDate, this.thenValue, "<");
                     break;
 
                 case DateDependencyThen.ShouldBeEarlierThanOrSameAs:
-                    dependencyCheckStmt1 = this.ConvertToExpression(fieldDate, this.thenValue, "<=");
+                    thenExpression = this.ConvertToExpression(fieldDate, this.thenValue, "<=");
                     break;
             }
 
             // Compute parses each expression and returns its value as an object. The bool casts
             // rely on each expression being a comparison or the literal false.
             DataTable dataTable = new DataTable();
-            bool Eval = (bool)dataTable.Compute(dependencyCheckStmt, null);
+            bool whenResult = (bool)dataTable.Compute(whenExpression, null);
             // The then expression is evaluated only when the when expression holds. Otherwise the
             // rule does not apply and the method returns true.
-            if (Eval)
+            if (whenResult)
             {
-                bool Eval1 = (bool)dataTable.Compute(dependencyCheckStmt1, null);
+                bool thenResult = (bool)dataTable.Compute(thenExpression, null);
                 dataTable.Dispose();
-                if (!Eval1)
+                if (!thenResult)
                 {
-                    DTEEventSource.Log.DateDependencyCheckFailedExceptionLog(Thread.CurrentPrincipal.Identity.Name, dependencyCheckStmt, dependencyCheckStmt1, this.ToString(), tenant.ToString());
+                    DTEEventSource.Log.DateDependencyCheckFailedExceptionLog(Thread.CurrentPrincipal.Identity.Name, whenExpression, thenExpression, this.ToString(), tenant.ToString());
                     // The exception carries the then expression, so its message shows the compared
                     // day strings and the operator.
-                    throw new DateDependencyCheckFailedException(this.tenant, dependencyCheckStmt1);
+                    throw new DateDependencyCheckFailedException(this.tenant, thenExpression);
                 }
                 else
                 {
                     DTEEventSource.Log.DateCheckDependencyCompleted(Thread.CurrentPrincipal.Identity.Name, this.ToString(), tenant.ToString());
-                    // Eval1 is always true on this path, so the method as a whole only returns
-                    // true or throws.
-                    return Eval1;
+                    // thenResult is always true on this path, so the method as a whole only
+                    // returns true or throws.
+                    return thenResult;
                 }
             }
             else

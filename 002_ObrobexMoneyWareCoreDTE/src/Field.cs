@@ -49,7 +49,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         private bool isCount;
         private List<string> checkSumFields;
         private string parentfieldName;
-        private Aggregator ar;
+        private Aggregator aggregatorDetail;
         private string userId = System.Threading.Thread.CurrentPrincipal.Identity.Name;
         /// <summary>
         /// Initializes a new instance of the Field class with the specified tenant id.
@@ -331,7 +331,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         /// Required when DataType is Aggregator. Validate then checks that the split settings suit
         /// the chosen AggregatorType.
         /// </summary>
-        public Aggregator AggregatorDetail { get => ar; set => ar = value; }
+        public Aggregator AggregatorDetail { get => aggregatorDetail; set => aggregatorDetail = value; }
         #endregion
 
         #region Methods

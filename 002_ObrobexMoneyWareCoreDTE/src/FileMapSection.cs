@@ -288,7 +288,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 			if (mapFields != null)
 			{
 				System.Text.RegularExpressions.MatchCollection matches;
-				NumberTransformer numtrans;
+				NumberTransformer numberTransformer;
 				foreach (FieldMap fieldMap in mapFields)
 				{
 					//Handle Complext Type Validation
@@ -326,15 +326,15 @@ namespace Obrobex.MoneyWare.Core.DTE
 						//Need to check only for numeric
 						if (fieldMap.Tranformer is NumberTransformer)
 						{
-							numtrans = (NumberTransformer)fieldMap.Tranformer;
-							if (!String.IsNullOrWhiteSpace(numtrans.Formula))
+							numberTransformer = (NumberTransformer)fieldMap.Tranformer;
+							if (!String.IsNullOrWhiteSpace(numberTransformer.Formula))
 							{
 								// Finds brace-wrapped tokens such as {Amount}, and each name
 								// inside the braces must be one of this mapping's source fields.
 								// For the formula {Amount}*{Rate} with SourceFields [Amount], Rate
 								// is not found, and the exception reports count 1, token Rate and
 								// the formula. Text outside braces is not checked.
-								matches = System.Text.RegularExpressions.Regex.Matches(numtrans.Formula, @"{\b\S+?\b}");
+								matches = System.Text.RegularExpressions.Regex.Matches(numberTransformer.Formula, EventSourceConstants.NUMERICFORMULAREGEXPATTERN);
 								if (matches != null && matches.Count > 0)
 								{
 									foreach (var match in matches)
@@ -342,8 +342,8 @@ namespace Obrobex.MoneyWare.Core.DTE
 										if (!fieldMap.SourceFields.Contains(match.ToString().Replace("{", string.Empty).Replace("}", string.Empty)))
 										{
 											DTEEventSource.Log.FileMapInValidNumericFormulaExceptionLog(Thread.CurrentPrincipal.Identity.Name, (fieldMap.SourceFields.Count).ToString(),
-												match.ToString().Replace("{", string.Empty).Replace("}", string.Empty), numtrans.Formula, tenantId.ToString());
-											throw new FileMapInValidNumericFormulaException(tenantId, (fieldMap.SourceFields.Count).ToString(), match.ToString().Replace("{", string.Empty).Replace("}", string.Empty), numtrans.Formula);
+												match.ToString().Replace("{", string.Empty).Replace("}", string.Empty), numberTransformer.Formula, tenantId.ToString());
+											throw new FileMapInValidNumericFormulaException(tenantId, (fieldMap.SourceFields.Count).ToString(), match.ToString().Replace("{", string.Empty).Replace("}", string.Empty), numberTransformer.Formula);
 										}
 									}
 								}

@@ -48,9 +48,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 
                 // Exceptions thrown inside the invoked method arrive wrapped in
                 // TargetInvocationException; the catch below rethrows them unchanged.
-                object objRetVal = m.Invoke(objInstance, aobjParams);
-
-                return objRetVal;
+                return m.Invoke(objInstance, aobjParams);
             }
             catch
             {
@@ -76,9 +74,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             entitySearch.SortParameters.SortColumn = "Id";
             entitySearch.IsImportEnabled = true;
 
-            IList<Entity> records = new List<Entity>();
-
-            records = entityManager.GetEntities(entitySearch, false, false, false, false, false);
+            IList<Entity> records = entityManager.GetEntities(entitySearch, false, false, false, false, false);
 
             Entity entity = null;
 
@@ -114,9 +110,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 
             // NamespaceName is used as the full type name; GetType returns null when the assembly
             // has no such type, so callers can receive null.
-            System.Type type = dll.GetType(entity.NamespaceName);
-
-            return type;
+            return dll.GetType(entity.NamespaceName);
         }
 
         /// <summary>
@@ -135,9 +129,7 @@ namespace Obrobex.MoneyWare.Core.DTE
             entitySearch.SortParameters.SortColumn = "Id";
             entitySearch.IsImportEnabled = true;
 
-            IList<Entity> records = new List<Entity>();
-
-            records = entityManager.GetEntities(entitySearch, false, false, false, false, false);
+            IList<Entity> records = entityManager.GetEntities(entitySearch, false, false, false, false, false);
 
             Entity entity = null;
 

@@ -609,7 +609,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                 {
                     // Matching trims both sides but is case-sensitive, so " Amount" finds "Amount"
                     // while "amount" does not.
-                    Field detailField = Detail.Fields.FirstOrDefault(detailField1 => detailField1.FieldName.Trim() == checksumFieldName.Trim());
+                    Field detailField = Detail.Fields.FirstOrDefault(anyfield => anyfield.FieldName.Trim() == checksumFieldName.Trim());
                     if (detailField == null)
                     {
                         DTEEventSource.Log.FileMapDetailCheckSumFieldNotFoundExceptionLog(Thread.CurrentPrincipal.Identity.Name, Name, checkSumField.FieldName, checksumFieldName, tenantId.ToString());

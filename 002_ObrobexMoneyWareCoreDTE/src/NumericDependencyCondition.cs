@@ -92,7 +92,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         {
             string whenExpression = string.Empty;
             string thenExpression = string.Empty;
-            string updatedExpression = string.Empty;
+            string thenOperator = string.Empty;
             DTEEventSource.Log.NumericCheckDependencyInitiated(System.Threading.Thread.CurrentPrincipal.Identity.Name, ToString(), this.tenant.ToString());
             // The when test uses the dependent field value and WhenValue. For example, GreaterThan
             // with a dependent value of 12 and a WhenValue of 10 gives "12>10". An unmatched
@@ -132,33 +132,33 @@ namespace Obrobex.MoneyWare.Core.DTE
             }
 
             // The then test uses the other value, the field value, against ThenValue.
-            // updatedExpression keeps the operator so that a readable message can be built if
+            // thenOperator keeps the operator so that a readable message can be built if
             // ConvertToExpression returned "false".
             switch (this.thenCondition)
             {
                 case NumberDependencyThen.ShouldBeEqualTo:
                     thenExpression = this.ConvertToExpression(fieldValue, this.thenValue, "=");
-                    updatedExpression = "=";
+                    thenOperator = "=";
                     break;
                 case NumberDependencyThen.ShouldNotBeEqualTo:
                     thenExpression = this.ConvertToExpression(fieldValue, this.thenValue, "<>");
-                    updatedExpression = "<>";
+                    thenOperator = "<>";
                     break;
                 case NumberDependencyThen.ShouldBeGreaterThan:
                     thenExpression = this.ConvertToExpression(fieldValue, this.thenValue, ">");
-                    updatedExpression = ">";
+                    thenOperator = ">";
                     break;
                 case NumberDependencyThen.ShouldBeGreaterThanOrEqualTo:
                     thenExpression = this.ConvertToExpression(fieldValue, this.thenValue, ">=");
-                    updatedExpression = ">=";
+                    thenOperator = ">=";
                     break;
                 case NumberDependencyThen.ShouldBeLessThan:
                     thenExpression = this.ConvertToExpression(fieldValue, this.thenValue, "<");
-                    updatedExpression = "<";
+                    thenOperator = "<";
                     break;
                 case NumberDependencyThen.ShouldBeLessThanOrEqualTo:
                     thenExpression = this.ConvertToExpression(fieldValue, this.thenValue, "<=");
-                    updatedExpression = "<=";
+                    thenOperator = "<=";
                     break;
             }
             // One DataTable serves both computations. Each result is cast to bool, as comparison
@@ -180,7 +180,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                     // field value with a ThenValue of 10 and ">" gives ">10".
                     if (thenExpression == "false")
                     {
-                        thenExpression = string.Concat(fieldValue,updatedExpression, thenValue);
+                        thenExpression = string.Concat(fieldValue,thenOperator, thenValue);
 
                     }
                     DTEEventSource.Log.NumericDependencyCheckFailedExceptionLog(System.Threading.Thread.CurrentPrincipal.Identity.Name, whenExpression, thenExpression, ToString(), this.tenant.ToString());

@@ -283,11 +283,11 @@ namespace Obrobex.MoneyWare.Core.DTE
 
             // Stays 0 when fieldValue is null or its text does not parse, so such values are
             // checked against the allowed list as 0.
-            double intval = 0;
+            double numericValue = 0;
             DTEEventSource.Log.NumericValidatorInitiated(Thread.CurrentPrincipal.Identity.Name, ToString(), tenant.ToString());
             if (fieldValue != null)
             {
-                Double.TryParse(fieldValue.ToString(), out intval);
+                Double.TryParse(fieldValue.ToString(), out numericValue);
             }
             // Reads the backing fields directly, so PossibleValues and ConditionalValidations must
             // have been assigned or read through their getters before this call; otherwise the
@@ -295,10 +295,10 @@ namespace Obrobex.MoneyWare.Core.DTE
             if (possibleValues.Count > 0)
             {
                 // The comparison is exact double equality with no tolerance.
-                if (!possibleValues.Contains(intval))
+                if (!possibleValues.Contains(numericValue))
                 {
-                    DTEEventSource.Log.NotFoundInPossibleValueException(Thread.CurrentPrincipal.Identity.Name, intval.ToString(), Helper.GetObjectToJsonString(possibleValues), tenant.ToString());
-                    throw new NotFoundInPossibleValueException(tenant, intval.ToString());
+                    DTEEventSource.Log.NotFoundInPossibleValueException(Thread.CurrentPrincipal.Identity.Name, numericValue.ToString(), Helper.GetObjectToJsonString(possibleValues), tenant.ToString());
+                    throw new NotFoundInPossibleValueException(tenant, numericValue.ToString());
                 }
             }
             if (conditionalValidator.Count > 0)
@@ -318,7 +318,7 @@ namespace Obrobex.MoneyWare.Core.DTE
                         {
                             conditionalFieldValues.TryGetValue(condition.ConditionFieldName, out compareValue);
                         }
-                        // The raw fieldValue is passed, not the parsed intval. The bool that
+                        // The raw fieldValue is passed, not the parsed numericValue. The bool that
                         // ValidateCondition returns is ignored here, so only an exception from it
                         // stops validation.
                         condition.ValidateCondition(fieldValue, compareValue);
@@ -330,7 +330,7 @@ namespace Obrobex.MoneyWare.Core.DTE
 
                 }
             }
-            DTEEventSource.Log.NumericValidatorCompleted(Thread.CurrentPrincipal.Identity.Name, intval.ToString(), tenant.ToString());
+            DTEEventSource.Log.NumericValidatorCompleted(Thread.CurrentPrincipal.Identity.Name, numericValue.ToString(), tenant.ToString());
             // Failures leave by exception, so this method does not return false.
             return true;
         }

@@ -24,7 +24,7 @@ namespace Obrobex.MoneyWare.Core.DTE
         /// <summary>
         /// Backs Type. Left unset it is Header, the enum member with value 0, not None.
         /// </summary>
-        private SectionType er;
+        private SectionType type;
 
         /// <summary>
         /// Section name
@@ -75,8 +75,8 @@ namespace Obrobex.MoneyWare.Core.DTE
         /// </summary>
         public SectionType Type
         {
-            get { return er; }
-            set { er = value; }
+            get { return type; }
+            set { type = value; }
         }
     }
 }
