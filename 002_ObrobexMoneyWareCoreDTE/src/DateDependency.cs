@@ -129,9 +129,9 @@ namespace Obrobex.MoneyWare.Core.DTE
             {
                 // The dependent field value is not looked up here. The caller supplies it, and
                 // every condition checks against that same value.
-                foreach(DateDependencyCondition calcDependencyCondition in DateDependencyConditions)
+                foreach(DateDependencyCondition dateDependencyCondition in DateDependencyConditions)
                 {
-                    result = calcDependencyCondition.CheckDependency(fieldValue, dependentFieldValue);
+                    result = dateDependencyCondition.CheckDependency(fieldValue, dependentFieldValue);
                 }
             }
 

@@ -109,11 +109,11 @@ namespace Obrobex.MoneyWare.Core.DTE
 			// case-sensitive, and the first match in field order is returned.
 			foreach (var field in type.GetFields())
 			{
-				var de = System.Attribute.GetCustomAttribute(field,
+				var attribute = System.Attribute.GetCustomAttribute(field,
 				  typeof(System.ComponentModel.DescriptionAttribute)) as System.ComponentModel.DescriptionAttribute;
-				if (de != null)
+				if (attribute != null)
 				{
-					if (de.Description == description)
+					if (attribute.Description == description)
 					{
 						return (T)field.GetValue(null);
 					}

@@ -106,13 +106,13 @@ namespace Obrobex.MoneyWare.Core.DTE
             // before this call; otherwise a null list throws here.
             if (textDependencyConditions.Count > 0)
             {
-                foreach (TextDependencyCondition reference in textDependencyConditions)
+                foreach (TextDependencyCondition textDependencyCondition in textDependencyConditions)
                 {
                     // Each call overwrites the result, but CheckDependency returns true or throws,
                     // so the value kept is true whenever the loop finishes. Example: with two
                     // conditions, a failing first one throws TextDependencyCheckFailedException
                     // and the second is not checked.
-                    conditionSucess = reference.CheckDependency(fieldValue.ToString(), dependentFieldValue.ToString());
+                    conditionSucess = textDependencyCondition.CheckDependency(fieldValue.ToString(), dependentFieldValue.ToString());
                 }
             }
             DTEEventSource.Log.TextCheckDependenciesCompleted(Thread.CurrentPrincipal.Identity.Name, ToString(), tenant.ToString());
